@@ -78,7 +78,7 @@ namespace Model
         /// <summary>
         /// 打包应用层数据包
         /// </summary>
-        protected byte[] PackApplicationPackage(byte cmd, UInt16 startAddr, UInt16 registerNum, byte[] content)
+        protected byte[] PackApplicationPackage(byte cmd, UInt16 startAddr, UInt16 registerNum, byte[] content = null)
         {
             // Layout: cmd, start address high/low, register count high/low, then for writes a byte
             // count, then content. A write with 4 data bytes gives 6 + 4 = 10 bytes.

@@ -94,7 +94,7 @@ namespace Model
 
             ReceivePackageInfo rcvPackage = SendOrReceivePackage(buttomData, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, 2);
 
-            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Programer Baud Rate Wrong");
             }
@@ -121,7 +121,7 @@ namespace Model
 
             ReceivePackageInfo rcvPackage = SendOrReceivePackage(buttomData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, 2);
 
-            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 return false;
             }
@@ -139,7 +139,7 @@ namespace Model
 
             ReceivePackageInfo rcvPackage = SendOrReceivePackage(buttomData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, 2);
 
-            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read LED Driver firmware version communication exception");
             }
@@ -159,7 +159,7 @@ namespace Model
 
             ReceivePackageInfo rcvPackage = SendOrReceivePackage(buttomData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, 2);
 
-            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+            if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Unable to read the programmer version information");
             }
@@ -241,7 +241,7 @@ namespace Model
 
             if (deviceAddr != BROADCAST_ADDR)
             {
-                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Unable to enter programmer upgrade mode, please confirm if the product supports this feature");
                 }
@@ -264,7 +264,7 @@ namespace Model
 
             if (deviceAddr != BROADCAST_ADDR)
             {
-                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Unable to enter LED Driver upgrade mode, please confirm if the product supports this feature");
                 }
@@ -287,7 +287,7 @@ namespace Model
 
             if (deviceAddr != BROADCAST_ADDR)
             {
-                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Exit the upgrade mode error");
                 }
@@ -334,7 +334,7 @@ namespace Model
 
             if (deviceAddr != BROADCAST_ADDR)
             {
-                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Download Upgrade Info Error");
                 }
@@ -387,7 +387,7 @@ namespace Model
 
             if (deviceAddr != BROADCAST_ADDR)
             {
-                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.Ok)
+                if (rcvPackage == null || rcvPackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Download Upgrade Data Error");
                 }

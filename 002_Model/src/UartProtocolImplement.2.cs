@@ -14,7 +14,7 @@ namespace Model
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // A null reply and a rejected one are treated the same way. The field gets the
             // all-ones marker, and the caller reads this as unavailable rather than as a value.
-            if (packageInfo == null || packageInfo.AckCode!=TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBROutputChannelEnable = 0XFF;
                 return;
@@ -31,7 +31,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 265, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.LBRDimmingCurve = 0XFF;
                 uartProtocolParameter.G2DimmingCurve = 0XFF;
@@ -62,7 +62,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 264, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBROtpValue = 0XFF;
                 return;
@@ -86,7 +86,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 267, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode!=TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRSelderelStaticWhiteCCTRatio = 0XFFFF;
                 return;
@@ -101,7 +101,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 270, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode!=TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRLightOffVoltage = 0XFFFF;
                 volDimParameter.LBRLightOnVoltage = 0XFFFF;
@@ -127,7 +127,7 @@ namespace Model
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // On failure this falls back to a default range of 0 to 9500, instead of the all-ones
             // marker the other LBR reads use.
-            if (packageInfo == null || packageInfo.AckCode!=TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRSetMaxDimmingVoltage = 9500;
                 volDimParameter.LBRSetMinDimmingVoltage = 0;
@@ -143,7 +143,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 268, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 // The all-ones marker here is wider than 16 bits, and a successful read stores at
                 // most 0xFFFF, so the two cannot collide.
@@ -157,7 +157,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 269, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.LBRCCTFadeTime = 0xffffff;
                 return;
@@ -175,7 +175,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 275, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRNTCResistancesUpperLimit = 0xffffffff;
                 volDimParameter.LBRNTCResistancesLowerLimit = 0xffffffff;
@@ -250,7 +250,7 @@ namespace Model
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // From here on, most G2 reads throw CommunicationException on a missing or rejected
             // reply instead of storing a marker, so callers must catch it.
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Current Communication Exception");
             }
@@ -268,7 +268,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 272, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read min dimming ratio communication exception");
             }
@@ -283,7 +283,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 273, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
             }
@@ -299,7 +299,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 274, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
             }
@@ -326,7 +326,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 264, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBROtpValue = 0XFF;
                 return;
@@ -341,7 +341,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 275, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read NTC Parameter Communication Exception");
             }
@@ -371,7 +371,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 276, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Constant Lumen Parameter Communication Exception");
             }
@@ -418,7 +418,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 277, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read End Life Parameter Communication Exception");
             }
@@ -443,7 +443,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 278, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Fade In Parameter Communication Exception");
             }
@@ -467,7 +467,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 279, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Fix Dimming Parameter Communication Exception");
             }
@@ -492,7 +492,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 270, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read Dimming Voltage communication exception");
             }
@@ -514,7 +514,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 271, 2);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRSetMaxDimmingVoltage = 9500;
                 volDimParameter.LBRSetMinDimmingVoltage = 0;
@@ -534,7 +534,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 280, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.G2AuxVoltage = 0XFFFF;
                 volDimParameter.G2AuxVoltageUpperLimit = 0XFFFF;
@@ -556,7 +556,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 281, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read Aux Voltage communication exception");
             }
@@ -575,7 +575,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 282, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.G2DimmingFadeTime = 0XFFFF;
                 return;
@@ -590,7 +590,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 262, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read dimming mode communication exception");
             }
@@ -626,7 +626,7 @@ namespace Model
 
             byte[] package = PackApplicationPackage(3, 257, dimmingCCTRatio);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read level CCT communication exception");
             }
@@ -678,7 +678,7 @@ namespace Model
                 // above go to 283, 284 and 285.
                 byte[] package = PackApplicationPackage(3, (ushort)(283 + i), readData);
                 ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-                if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+                if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Read customer dimming curve exception");
                 }
@@ -697,7 +697,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(3, 258, 1);
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if (packageInfo == null || packageInfo.AckCode != TcpAndUartProtocol.ACKCode.OK)
+            if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read cct ratio range communication exception");
             }

@@ -1,11 +1,7 @@
 using System;
 using System.Text;
 using System.IO.Ports;
-using Sunny.UniLEDS.Common;
-using Sunny.UniLEDS.TransceiverLayer;
 using System.Net;
-using Sunny.UniLEDS.Common.Model;
-using Sunny.UniLEDS.Common.Extendsion;
 
 
 namespace Model
@@ -24,8 +20,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadG2Independent2CHLumenInfo(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A305_Lumen_UPPER_LOWER_CFG,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_LED_LUMEN_INFO,
                                                    1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -52,8 +48,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadG2OutputChannelEnable(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A263_OUTPUT_CHANNEL_ENALBE,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_OUTPUT_CHANNEL,
                                                    1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -308,7 +304,7 @@ namespace Model
         /// <param name="volDimParameter">OTP数据（数组元素依次为：设置低温 0-63  设置高温 0-63  最小电流上限 0-63  最小电流下限 0-63  OTP使能  高温起点 0-63 高温终点 0-63  最小电流的比例 0-63）</param>
         public void ReadMACOTPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A274_OTP_PARAMETER, 2, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             if (receiveData == null || (int)receiveData.AckCode != 0)
@@ -337,8 +333,8 @@ namespace Model
         /// <param name="volDimParameter"></param>
         public void ReadMACMinDimmingRatio(UartProtocolParameter volDimParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A272_MIN_DIMMING_RATIO,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_MINIMUM_DIM_RATIO,
                                                    1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -369,7 +365,7 @@ namespace Model
         /// </summary>
         public void ReadMACDimmingVoltageLogic(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A306_DIMMING_VOLTAGE_LOGIC, 1, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOL_NEGATIVE_LOGIC, 1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             if (receiveData == null || (int)receiveData.AckCode != 0)
@@ -489,8 +485,8 @@ namespace Model
                 readDataByteLength = 4;
             }
 
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A256_CURRENT,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   CONF_LEVEL_CURRENT,
                                                    readDataByteLength, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -518,8 +514,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadDMXStartAddressNew(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A299_DMX_ADDRESS,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_DMX_START_ADDRESS,
                                                    1,
                                                    null);
 
@@ -542,8 +538,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadDMXModeNew(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A300_DMX_MODE,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_DMX_ADDR_MODE,
                                                    1,
                                                    null);
 
@@ -563,8 +559,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadDMXDeviceLableNew(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A301_DMX_LABEL,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_DMX_DEVICE_LABEL,
                                                    16,
                                                    null);
 
@@ -593,7 +589,7 @@ namespace Model
             // Each channel takes one big-endian 16-bit word, so the reply must hold at least 2 ×
             // ChannleNumber bytes.
             uartProtocolParameter.DmxSignallostOutputLevel = new ushort[uartProtocolParameter.ChannleNumber];
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A302_DMX_SIGNAL_LEVEL, 1, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_SIGNAL_LOST_OUTPUT_LEVEL, 1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 
@@ -614,7 +610,7 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         private void ReadDmxAddressMapping(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A303_DMX_ADDRESS_MAPPING, 1, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_ADDRESS_MAPPING, 1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 
@@ -637,7 +633,7 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         private void ReadDmxOutputStatus(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A304_DMX_OUTPUT_STATUS, 1, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_OUTPUT_STATUS, 1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 
@@ -662,8 +658,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadDMXDimmingCurve(Model.UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A265_CUSTOMER_CURVE,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_DIMMING_CURVE,
                                                    1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -728,7 +724,7 @@ namespace Model
                     OnceReadCount = 32;
                     DataCount -= 32;
                 }
-                byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
+                byte[] txData = PackApplicationPackage(FUN_READ_CMD,
                                                        (ushort)(0x011B + LoopCount), OnceReadCount, null);
                ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
                 if (receiveData == null || (int)receiveData.AckCode != 0)
@@ -754,7 +750,7 @@ namespace Model
         /// <param name="volDimParameter">OTP数据（数组元素依次为：设置低温 0-63  设置高温 0-63  最小电流上限 0-63  最小电流下限 0-63  OTP使能  高温起点 0-63 高温终点 0-63  最小电流的比例 0-63）</param>
         public void ReadDMXOTPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A274_OTP_PARAMETER, 2, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             if (receiveData == null || (int)receiveData.AckCode != 0)
@@ -783,8 +779,8 @@ namespace Model
         /// </summary>
         public void ReadDMXOLPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A281_OLP_VALUE,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   SET_OPP_POWER,
                                                    1,
                                                    null);
 
@@ -835,8 +831,8 @@ namespace Model
         /// <param name="uartProtocolParameter"></param>
         public void ReadSwitchCCTRatioRange(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read,
-                                                   (ushort)UArtParameter.A258_CCT_RATIO_RANGE,
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD,
+                                                   DRIVER_CCT_RANGE,
                                                    1, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
@@ -889,7 +885,7 @@ namespace Model
                     break;
             }
 
-            byte[] txData = PackApplicationPackage((byte)ProtocolFrameAbstract.Operate.Read, (ushort)UArtParameter.A257_LEVEL_CCT_RATIO, readDataByteLength, null);
+            byte[] txData = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CCT, readDataByteLength, null);
 
            ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 

@@ -19,9 +19,9 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadA2BCurrent(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((ushort)AppAddr.A2BCURADDR, null);
+            byte[] package = PackApplicationPackage(A2_B_READ_CURRENT, null);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd,3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read current communication exception");
             }
@@ -41,9 +41,9 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadA2BDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((ushort)AppAddr.A2BDIMMINGCURVEADDR, null);
+            byte[] package = PackApplicationPackage(A2_B_READ_DIM_CURVE, null);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read dimming curve communication exception");
             }
@@ -74,17 +74,17 @@ namespace Model
                 addrByte[0] = (byte)((readCurveDataAddr >> 8) & 0xFF);
                 addrByte[1] = (byte)((readCurveDataAddr) & 0xFF);
 
-                byte[] package = PackApplicationPackage((ushort)AppAddr.A2BCUSTOMERDIMMINGCURVEADDR, addrByte);
+                byte[] package = PackApplicationPackage(A2_B_READ_CURVE_DATA, addrByte);
                 ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
 
-                if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+                if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
                     throw new CommunicationException("read customer dimming curve data exception");
                 }
 
                 // Even with ACK_OK in the frame, the first payload byte can report a rejected
                 // address. It is checked here so that a status byte is never stored as curve data.
-                if (receivePackage.Package[0] == (byte)ReceievePackageAck.ACK_ADDR_ERR)
+                if (receivePackage.Package[0] == A2_B_READ_WRITE_ERROR)
                 {
                     throw new CommunicationException("read customer dimming curve data address exception");
                 }
@@ -107,9 +107,9 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadA2BOTPValue(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((ushort)AppAddr.A2BOTPADDR, null);
+            byte[] package = PackApplicationPackage(A2_B_READ_OTP_VALUE, null);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd,3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read OTP value communication exception");
             }
@@ -126,9 +126,9 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadA2BDimmingVoltage(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((ushort)AppAddr.A2BVOLDIMMINGADDR, null);
+            byte[] package = PackApplicationPackage(A2_B_READ_DIM_VOLTAGE, null);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read dimming voltage communication exception");
             }
@@ -158,19 +158,19 @@ namespace Model
             ushort channelParam;
             // A CVCC driver has one current channel. Other types ask for the fixed
             // OutputChannelNum, and the reply must hold two bytes per requested channel.
-            if (uartProtocolParameter.DriverTypeInfo == (byte)DriverType.CVCC)
+            if (uartProtocolParameter.DriverTypeInfo == Common.CV_CC_SERIES_1CH_CV_CC_OPTIONAL)
             {
                 channelParam = (ushort)1;
             }
             else
             {
-                channelParam = (ushort)CVCCParameter.OutputChannelNum;
+                channelParam = REG_NUM_1;
             }
             
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_CURRENT_ADDR, channelParam, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CURRENT, channelParam, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Current Communication Exception");
             }
@@ -193,20 +193,20 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_DIMMING_CURVE_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_CURVE, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // Any failure here, including a NAK, is not thrown. It is treated as a
             // first-generation driver: the curve fields become 0xFF and the customer-curve limits
             // become the Gen1 marker value, so callers can tell the generation from the fields.
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 // set default value for gen1
                 uartProtocolParameter.LBRDimmingCurve = 0xFF;
                 uartProtocolParameter.CVCCDimmingCurve = 0xFF;
-                uartProtocolParameter.CVCCCustomerCurveMinValue = (ushort)CVCCParameter.Gen1;
-                uartProtocolParameter.CVCCCustomerCurveMaxValue = (ushort)CVCCParameter.Gen1;
-                uartProtocolParameter.CVCCCustomerCurverMaxNumber = (ushort)CVCCParameter.Gen1;
+                uartProtocolParameter.CVCCCustomerCurveMinValue = 0xFFFF;
+                uartProtocolParameter.CVCCCustomerCurveMaxValue = 0xFFFF;
+                uartProtocolParameter.CVCCCustomerCurverMaxNumber = 0xFFFF;
                 return;
             }
 
@@ -219,7 +219,7 @@ namespace Model
             // Only a reply of the full CVCC package length carries the customer-curve limits at
             // offsets 2, 4 and 6. A shorter reply updates the LBR curve alone, and the CVCC fields
             // keep their earlier values.
-            if (receivePackage.Package.Length == (int)AppProtocolFrameLen.CVCCPACKAGE)
+            if (receivePackage.Package.Length == 8)
             {
                 uartProtocolParameter.CVCCDimmingCurve = (byte)(transData & 0xFF);
 
@@ -238,10 +238,10 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCDimmingToOff(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_DIMMING_TO_OFF_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_TO_OFF, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
             }
@@ -255,10 +255,10 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCWorkkMode(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_SET_WORK_MODE_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CV_CC_WORK_MODE, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
             }
@@ -272,17 +272,17 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCCVOutputVoltage(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_CV_VOLTAGE_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CV_OUTPUT_VOLTAGE, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // As with the dimming curve, a failed read marks all three voltages with the Gen1
             // value instead of throwing.
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 // set default value for gen1
-                uartProtocolParameter.CVCCCVOutputVoltage = (ushort)CVCCParameter.Gen1;
-                uartProtocolParameter.CVCCCVOutputVoltageUpperLimit = (ushort)CVCCParameter.Gen1;
-                uartProtocolParameter.CVCCCVOutputVoltageLowerLimit = (ushort)CVCCParameter.Gen1;
+                uartProtocolParameter.CVCCCVOutputVoltage = 0xFFFF;
+                uartProtocolParameter.CVCCCVOutputVoltageUpperLimit = 0xFFFF;
+                uartProtocolParameter.CVCCCVOutputVoltageLowerLimit = 0xFFFF;
                 return;
             }
 
@@ -302,10 +302,10 @@ namespace Model
             // Two registers are requested, and the reply packs 11 bytes: two single-byte
             // temperatures, two big-endian words, three single bytes, then a word at offset 9.
             // Offsets must shift if the register count changes.
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_SET_OTP_ADDR, 2, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
             }
@@ -331,10 +331,10 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCDimmingVoltageRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_SEETING_VOLTAGE_RANGE_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOLTAGE, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read Dimming Voltage communication exception");
             }
@@ -358,16 +358,16 @@ namespace Model
         /// <param name="UartProtocolParameter"></param>
         public void ReadCVCCDimmingVoltageSettingRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.CVCC_SEETING_VOLTAGE_ADDR, (ushort)2, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, GET_DIM_VOL_SETTING_RANGE, (ushort)2, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             // On failure the driver is given the default dimming-voltage bounds and no exception
             // is raised, so later validation always has limits to use.
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 // set default value for gen1
-                volDimParameter.CVCCSetMaxDimmingVoltage = (ushort)CVCCParameter.DefaultMaxDimmingVoltage;
-                volDimParameter.CVCCSetMinDimmingVoltage = (ushort)CVCCParameter.DefaultMinDimmingVoltage;
+                volDimParameter.CVCCSetMaxDimmingVoltage = 9500;
+                volDimParameter.CVCCSetMinDimmingVoltage = 0;
                 return;
             }
 
@@ -385,7 +385,7 @@ namespace Model
         {
             // The reads run only for a CVCC driver type. Work mode is read before the dimming and
             // current reads, and those reads depend on DriverTypeInfo already being set.
-            if (uartProtocolParameter.DriverTypeInfo == (byte)DriverType.CVCC)
+            if (uartProtocolParameter.DriverTypeInfo == Common.CV_CC_SERIES_1CH_CV_CC_OPTIONAL)
             {
                 ReadCVCCWorkkMode(uartProtocolParameter);
                 ReadCVCCCVOutputVoltage(uartProtocolParameter);
@@ -407,12 +407,12 @@ namespace Model
         /// <returns>programmer information</returns>
         public string ReadProgrammerInformation()
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.PROGRAMER_INFO_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, PRG_QUERY_COMPANY_INFO, (ushort)1, null);
 
             // The programmer answers locally, so a shorter 100 ms timeout is used than the 500 ms
             // used for driver reads.
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Programer Information wrong");
             }
@@ -429,10 +429,10 @@ namespace Model
         /// <returns>programmer baud rate</returns>
         public UInt32 ReadProgrammerToDriverBaudrate()
         {
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Read, (ushort)UartAppAddr.PROGRAMER_BAUD_RATE_ADDR, (ushort)1, null);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, PRG_SET_TO_DRIVER_BUUD_RATE, (ushort)1, null);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Programer Baud Rate Wrong");
             }
@@ -458,10 +458,10 @@ namespace Model
             tmpParam[2] = (byte)((baudRate >> 8) & 0xFF);
             tmpParam[3] = (byte)(baudRate & 0xFF);
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.PROGRAMER_BAUD_RATE_ADDR, (ushort)1, tmpParam);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, PRG_SET_TO_DRIVER_BUUD_RATE, (ushort)1, tmpParam);
 
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 // Failure returns false rather than throwing, unlike the other writes, so the
                 // caller has to check the result.
@@ -489,7 +489,7 @@ namespace Model
                 try
                 {
                     ReadA2BCurrent(uartProtocolParameter);
-                    uartProtocolParameter.LedSeries = (byte)DriverType.A2B;
+                    uartProtocolParameter.LedSeries = Common.A2_B_SERIES;
                     // A2B drivers report no firmware version, so 1.0 is encoded as major << 8,
                     // which is 256.
                     uartProtocolParameter.FirmwareVersion = 1 << 8;  // local version 1.0
@@ -519,13 +519,13 @@ namespace Model
             ReadFirmwareVersion(uartProtocolParameter);
             // IOT drivers return early. Only the channel count decides whether dimming mode or the
             // DMX settings are read.
-            if (uartProtocolParameter.LedSeries == (byte)DriverType.IOT)
+            if (uartProtocolParameter.LedSeries == Common.FIRST_LED_SERIES)
             {
-                if (uartProtocolParameter.ChannleNumber == (byte)UartAppAddr.TWO_CHANNEL_INFO)
+                if (uartProtocolParameter.ChannleNumber == 2)
                 {
                     ReadDimmingMode(uartProtocolParameter);
                 }
-                if (uartProtocolParameter.ChannleNumber == (byte)UartAppAddr.FOUR_CHANNEL_INFO)
+                if (uartProtocolParameter.ChannleNumber == 4)
                 {
                     ReadDMXStartAddress(uartProtocolParameter);
                     ReadDMXMode(uartProtocolParameter);
@@ -541,8 +541,8 @@ namespace Model
 
             switch (uartProtocolParameter.LedSeries)
             {
-                case (byte)DriverType.SEVEN_CHANNEL:
-                case (byte)DriverType.SIX_CHANNEL:
+                case Common.MAC024MB0600U:
+                case Common.MAC012MB0300U:
                     ReadDimmingMode(uartProtocolParameter);
                     ReadOTPValue(uartProtocolParameter);
                     ReadSettingCurrent(uartProtocolParameter);
@@ -551,15 +551,15 @@ namespace Model
                     ReadCustomerDimmingCurve(uartProtocolParameter);
                     // The extra ratio and mapping reads exist only from the second firmware
                     // version. On older firmware they are skipped rather than left to fail.
-                    if (uartProtocolParameter.FirmwareVersion >= (byte)UartQperSoftwareVersion.VERSION_SECOND)
+                    if (uartProtocolParameter.FirmwareVersion >= Common.MIN_DIMMING_RATION_FUN_VERSION)
                     {
                         ReadMinDimmingRatio(uartProtocolParameter);
                         ReadDmxMapping(uartProtocolParameter);
                     }
 
                     break;
-                case (byte)DriverType.SEVEN_COLOR_DMX:
-                case (byte)DriverType.SIX_COLOR_DMX:
+                case Common.MAC024MD0600U:
+                case Common.MAC012MD0300U:
                     ReadDMXStartAddress(uartProtocolParameter);
                     ReadDMXMode(uartProtocolParameter);
                     ReadDMXDeviceLable(uartProtocolParameter);
@@ -570,14 +570,14 @@ namespace Model
                     ReadCustomerDimmingCurve(uartProtocolParameter);
                     // Power-on level and mapping are read only on firmware that is at least the
                     // device-ID version. The USA variant below always reads them.
-                    if (uartProtocolParameter.FirmwareVersion >= (int)UartQperSoftwareVersion.VERSION_DEVICE_ID)
+                    if (uartProtocolParameter.FirmwareVersion >= Common.DMX_INCREAS_MAPPING_POWER_ON_FUN_VERSION)
                     {
                         ReadDMXPowerOnLevel(uartProtocolParameter);
                         ReadDmxMapping(uartProtocolParameter);
                     }
 
                     break;
-                case (byte)DriverType.SIX_COLOR_DMX_USA:
+                case Common.MAC024MD1000U:
                     ReadDMXStartAddress(uartProtocolParameter);
                     ReadDMXMode(uartProtocolParameter);
                     ReadDMXDeviceLable(uartProtocolParameter);
@@ -590,7 +590,7 @@ namespace Model
                     ReadDmxMapping(uartProtocolParameter);
                     ReadDmxOVPValue(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_16:
+                case Common.MLC012F0300U:
                     ReadLBRCCTRatioRange(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRLevelCCTRatio(uartProtocolParameter);
@@ -603,7 +603,7 @@ namespace Model
                     ReadLBRDimmingVoltageSettingRange(uartProtocolParameter);
                     ReadLBRDimmingVoltageRange(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_17:
+                case Common.Linear_42_60w_2ch_cct:
                     ReadLBRCCTRatioRange(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRLevelCCTRatio(uartProtocolParameter);
@@ -612,7 +612,7 @@ namespace Model
                     ReadLBRDimmingMode(uartProtocolParameter);
                     ReadLBROutputChannelEnable(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_23:
+                case Common.SELDEREL_LINEAR_46W_2CH:
                     ReadLBRCCTRatioRange(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRLevelCCTRatio(uartProtocolParameter);
@@ -622,7 +622,7 @@ namespace Model
                     ReadLBROutputChannelEnable(uartProtocolParameter);
                     ReadLBRDimmingCurve(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_25:
+                case Common.TALVELIN_LINEAR_2CH_W_C_CURRENT:
                     ReadLBRCCTRatioRange(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRLevelCCTRatio(uartProtocolParameter);
@@ -635,16 +635,16 @@ namespace Model
                     ReadLBRDimmingVoltageRange(uartProtocolParameter);
                     ReadLBRDimmingVoltageSettingRange(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_21:
+                case Common.LBR_TEN_PERCENT:
                     ReadLBRCCTRatioRange(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRLevelCCTRatio(uartProtocolParameter);
                     ReadLBRDimmingToOff(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_18:
-                case (byte)DriverType.LBR_19:
-                case (byte)DriverType.LBR_24:
-                case (byte)DriverType.LBR_28:
+                case Common.Linear_42_60w_1ch:
+                case Common.ht_60_96w_1ch_percent_1:
+                case Common.ht_60_96w_1ch_percent_5:
+                case Common.NON_ISOLATED_1CH_PERCENT_5:
                     ReadLBRMinDimmingRatio(uartProtocolParameter);
                     ReadLBRDimmingToOff(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
@@ -652,15 +652,15 @@ namespace Model
                     ReadLBRDimmingVoltageRange(uartProtocolParameter);
                     ReadlLBRNTCValue(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_20:
+                case Common.ht_60_96w_1ch_percent_10:
                     ReadLBRDimmingToOff(uartProtocolParameter);
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBRDimmingVoltageSettingRange(uartProtocolParameter);
                     ReadLBRDimmingVoltageRange(uartProtocolParameter);
                     ReadlLBRNTCValue(uartProtocolParameter);
                     break;
-                case (byte)DriverType.LBR_26:
-                case (byte)DriverType.LBR_27:
+                case Common.VELRORIX_1CH_PERCENT_1:
+                case Common.LBR_1CH_PERCENT_1:
                     ReadLBRLevelCurrent(uartProtocolParameter);
                     ReadLBROTPValue(uartProtocolParameter);
                     ReadLBRMinDimmingRatio(uartProtocolParameter);
@@ -668,19 +668,19 @@ namespace Model
                     ReadLBRDimmingVoltageSettingRange(uartProtocolParameter);
                     ReadLBRDimmingVoltageRange(uartProtocolParameter);
                     break;
-                case (byte)DriverType.MIX:
+                case Common.G2_SERIES:
                     G2SeriesParameterRead(uartProtocolParameter);
                     break;
-                case (byte)DriverType.IOTG2_6:
+                case Common.MAC_SERIES:
                     MACSeriesParameterRead(uartProtocolParameter);
                     break;
-                case (byte)DriverType.IOT_DMX_G2:
+                case Common.DMX_SERIES:
                     DMXSeriesParameterRead(uartProtocolParameter);
                     break;
-                case (byte)DriverType.G2_3IN1:
+                case Common.SWITCH_SERIES:
                     SwitchSeriesParameterRead(uartProtocolParameter);
                     break;
-                case (byte)DriverType.CL:
+                case Common.CV_CC_SERIES:
                     CVCCSeriesParameterRead(uartProtocolParameter);
                     break;
                 // An unknown series reads nothing more, so its fields keep whatever the earlier
@@ -703,10 +703,10 @@ namespace Model
             switch (uartProtocolParameter.LedSeries)
             {
 
-                case (byte)DriverType.SIX_COLOR_DMX:
-                case (byte)DriverType.SIX_COLOR_DMX_USA:
-                case (byte)DriverType.SEVEN_COLOR_DMX:
-                case (byte)DriverType.IOT_DMX_G2:
+                case Common.MAC012MD0300U:
+                case Common.MAC024MD1000U:
+                case Common.MAC024MD0600U:
+                case Common.DMX_SERIES:
                     ReadDMXDeviceId(uartProtocolParameter);
                     break;
                 default:
@@ -735,16 +735,16 @@ namespace Model
         public void WriteOTPValue(UartProtocolParameter uartProtocolParameter)
         {
             byte OTP = uartProtocolParameter.OTPValue;
-            byte[] tempArr = new byte[(int)UartParameterLen.U_SETTING_OTP_LEN];
+            byte[] tempArr = new byte[2];
 
             // OTP is one byte, so the high byte sent is always 0. For example, 85 is sent as 00 55
             // in one 2-byte register.
             tempArr[0] = (byte)((OTP >> 8) & 0xFF);
             tempArr[1] = (byte)((OTP) & 0xFF);
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.U_OTP_ADDR, (ushort)1, tempArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, OTP_REG, (ushort)1, tempArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write OTP Exception");
             }
@@ -757,14 +757,14 @@ namespace Model
         public void WriteDmxStartAddress(UartProtocolParameter uartProtocolParameter)
         {
             ushort dmxStartAddr = uartProtocolParameter.DmxStartAddress;
-            byte[] tempArr = new byte[(int)UartParameterLen.U_GBR_DMX_START_ADDR_LEN];
+            byte[] tempArr = new byte[2];
 
             tempArr[0] = (byte)((dmxStartAddr >> 8) & 0xFF);
             tempArr[1] = (byte)((dmxStartAddr) & 0xFF);
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.U_GBR_DMX_START_ADDR_ADDR, (ushort)1, tempArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_START_ADDR_REG, (ushort)1, tempArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Start Address Exception");
             }
@@ -794,9 +794,9 @@ namespace Model
             
             // The register count is 16 because each register holds 2 bytes, which makes 32 bytes
             // in total.
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.U_GBR_LABLE_ADDR, (ushort)16, sendArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_DEVLAB_DATA_REG, (ushort)16, sendArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Device Lable Exception");
             }
@@ -809,14 +809,14 @@ namespace Model
         public void WriteDmxMode(UartProtocolParameter uartProtocolParameter)
         {
             ushort dmxMode = uartProtocolParameter.DmxMode;
-            byte[] tempArr = new byte[(int)UartParameterLen.U_GBR_DMX_MODE_LEN];
+            byte[] tempArr = new byte[2];
 
             tempArr[0] = (byte)((dmxMode >> 8) & 0xFF);
             tempArr[1] = (byte)((dmxMode) & 0xFF);
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.U_GBR_DMX_AM4_ADDR, (ushort)1, tempArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_MODE_REG, (ushort)1, tempArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Mode Exception");
             }
@@ -829,8 +829,8 @@ namespace Model
         public void WriteDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
             byte Curve = uartProtocolParameter.DimmingCurve;
-            byte[] tempArr = new byte[(int)UartParameterLen.U_SETTING_DIMMING_LEN];
-            ushort cmdAddr = (ushort)UartAppAddr.U_DIMMING_ADDR;
+            byte[] tempArr = new byte[2];
+            ushort cmdAddr = DIM_CURVE_REG_ONLY_2CH;
 
             // The curve id is a byte, so the first byte is always 0.
             tempArr[0] = (byte)((Curve >> 8) & 0xFF);
@@ -838,14 +838,14 @@ namespace Model
 
             // Four-channel drivers keep the dimming curve at a different register from two-channel
             // ones.
-            if (uartProtocolParameter.ChannleNumber == (byte)UartAppAddr.FOUR_CHANNEL_INFO)
+            if (uartProtocolParameter.ChannleNumber == 4)
             {
-                cmdAddr = (ushort)UartAppAddr.U_GBR_DIMMING_ADDR;
+                cmdAddr = NV_INDEX_CURVE_REG;
             }
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, cmdAddr, (ushort)1, tempArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, cmdAddr, (ushort)1, tempArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
             }
@@ -858,14 +858,14 @@ namespace Model
         public void WriteDimmingMode(UartProtocolParameter uartProtocolParameter)
         {
             ushort mode = uartProtocolParameter.DimmingMode;
-            byte[] tempArr = new byte[(int)UartParameterLen.U_SETTING_DIMMING_MODE_LEN];
+            byte[] tempArr = new byte[2];
 
             tempArr[0] = (byte)((mode >> 8) & 0xFF);
             tempArr[1] = (byte)((mode) & 0xFF);
 
-            byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, (ushort)UartAppAddr.U_DIMMING_MODE_ADDR, (ushort)1, tempArr);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, DIM_MODE_REG_ONLY_2CH, (ushort)1, tempArr);
             ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+            if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Mode Exception");
             }
@@ -884,16 +884,16 @@ namespace Model
             {
                 ushort addr = currentAddr[index];
                 int curValue = uartProtocolParameter.Current[index];
-                byte[] tempArr = new byte[(int)UartParameterLen.U_SYS_SETTING_CURRENT_LEN];
+                byte[] tempArr = new byte[2];
 
                 // Only the low 16 bits of the current are sent, big-endian. For example, 1050 is
                 // sent as 04 1A.
                 tempArr[0] = (byte)((curValue >> 8) & 0xFF);
                 tempArr[1] = (byte)((curValue) & 0xFF);
 
-                byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, addr, (ushort)1, tempArr);
+                byte[] package = PackApplicationPackage(FUN_WRITE_CMD, addr, (ushort)1, tempArr);
                 ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-                if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+                if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
                     throw new CommunicationException("Write channel" + (index + 1) + " current Exception");
                 }
@@ -912,14 +912,14 @@ namespace Model
             {
                 ushort addr = loadVoltageAddr[index];
                 int volValue = uartProtocolParameter.LoadVoltage[index];
-                byte[] sendByte = new byte[(int)UartParameterLen.U_SYS_LOAD_VOLTAGE_LEN];
+                byte[] sendByte = new byte[2];
 
                 sendByte[0] = (byte)((volValue >> 8) & 0xFF);
                 sendByte[1] = (byte)((volValue) & 0xFF);
 
-                byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, addr, (ushort)1, sendByte);
+                byte[] package = PackApplicationPackage(FUN_WRITE_CMD, addr, (ushort)1, sendByte);
                 ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-                if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+                if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
                     throw new CommunicationException("Write Channel" + (index + 1) + " Load Voltage Exception");
                 }
@@ -938,7 +938,7 @@ namespace Model
 
                 // The register table depends on whether the driver has four channels or two, and
                 // index picks that channel's base address.
-                if (uartProtocolParameter.ChannleNumber == (byte)UartAppAddr.FOUR_CHANNEL_INFO)
+                if (uartProtocolParameter.ChannleNumber == 4)
                 {
                     sendByteAddr = customerDimCurveAddr4ch[index];
                 }
@@ -960,9 +960,9 @@ namespace Model
                         sendArr[j * 2 + 1] = (byte)(getValue & 0xFF);
                     }
 
-                    byte[] package = PackApplicationPackage((byte)ApplicationCommand.Write, sendByteAddr, (ushort)100, sendArr);
+                    byte[] package = PackApplicationPackage(FUN_WRITE_CMD, sendByteAddr, (ushort)100, sendArr);
                     ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-                    if ((receivePackage == null) || (receivePackage.AckCode != (byte)ReceievePackageAck.ACK_OK))
+                    if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Curve" + (index + 1) + "Exception");
                     }

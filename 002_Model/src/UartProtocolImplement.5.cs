@@ -27,7 +27,7 @@ namespace Model
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
             // A null reply and any acknowledgement other than Ok are both treated as failure.
             // Every write in this class follows this same check.
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Device ID Exception");
             }
@@ -56,7 +56,7 @@ namespace Model
 
                     byte[] pack = PackApplicationPackage(0x10, addr, 1, package);
                     ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
-                    if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+                    if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Dmx signal lost output level Exception");
                     }
@@ -76,7 +76,7 @@ namespace Model
 
                     byte[] pack = PackApplicationPackage(0x10, addr, 1, package);
                     ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
-                    if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+                    if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Dmx signal lost output level Exception");
                     }
@@ -99,7 +99,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0A29, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Address Mapping  Exception");
             }
@@ -119,7 +119,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0A28, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Channel Output Status  Exception");
             }
@@ -140,7 +140,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0A0B, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
             }
@@ -161,7 +161,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0A33, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX OLP Value Exception");
             }
@@ -183,7 +183,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0801, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Mode Exception");
             }
@@ -208,7 +208,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -234,7 +234,7 @@ namespace Model
             byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
 
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -260,7 +260,7 @@ namespace Model
             byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
 
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -278,7 +278,7 @@ namespace Model
             // in info.Package, which is parsed only after the acknowledgement check passes.
             byte[] pack = PackApplicationPackage(0x03, 0x0802, 2, null);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -302,7 +302,7 @@ namespace Model
             // Same request as ReadCalibrationData. Only the parsing below differs, in word width.
             byte[] pack = PackApplicationPackage(0x03, 0x0802, 2, null);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -331,7 +331,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0803, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
             }
@@ -400,7 +400,7 @@ namespace Model
             byte[] pack = this.PackApplicationPackage(0x10, 0x0100, number, package);
             ReceivePackageInfo info = this.SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Level Current Exception");
             }
@@ -454,7 +454,7 @@ namespace Model
             byte[] pack = this.PackApplicationPackage(0x10, 0x0101, number, package);
             ReceivePackageInfo info = this.SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
 
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Level CCT Ratio Exception");
             }
@@ -475,7 +475,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0103, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
             }
@@ -495,7 +495,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0104, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming To Off Exception");
             }
@@ -515,7 +515,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0106, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming Mode Exception");
             }
@@ -536,7 +536,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0107, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Output Channel Enable Exception");
             }
@@ -563,7 +563,7 @@ namespace Model
             // There are 4 bytes here, which gives a register count of 2.
             byte[] pack = PackApplicationPackage(0x10, 0x0108, 2, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Value Exception");
             }
@@ -584,7 +584,7 @@ namespace Model
             package[1] = (byte)(value);
             byte[] pack = PackApplicationPackage(0x10, 0x0109, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
             }
@@ -602,7 +602,7 @@ namespace Model
             package[1] = (byte)(value);
             byte[] pack = PackApplicationPackage(0x10, 0x010A, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write CCT Frequency Exception");
             }
@@ -623,7 +623,7 @@ namespace Model
             package[1] = (byte)(value);
             byte[] pack = PackApplicationPackage(0x10, 0x010B, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Static White CCT Exception");
             }
@@ -642,7 +642,7 @@ namespace Model
             package[1] = (byte)(value);
             byte[] pack = PackApplicationPackage(0x10, 0x010C, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Intensity Fade Time Exception");
             }
@@ -660,7 +660,7 @@ namespace Model
             package[1] = (byte)(value);
             byte[] pack = PackApplicationPackage(0x10, 0x010D, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write CCT Fade Time Exception");
             }
@@ -687,7 +687,7 @@ namespace Model
             // here also updates the count.
             byte[] pack = PackApplicationPackage(0x10, 0x010E, (byte)(package.Length / 2), package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming Voltage Information Exception");
             }
@@ -718,7 +718,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0113, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write NTC Parameter Exception");
             }
@@ -787,7 +787,7 @@ namespace Model
             // and the source array differ.
             byte[] pack = PackApplicationPackage(0x10, 0x0100, number, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)ProtocolFrameAbstract.AcknowledgeFrameCode.Ok))
+            if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Level Current Exception");
             }
@@ -805,7 +805,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0110, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
             }
@@ -825,7 +825,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0111, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming To Off Value Exception");
             }
@@ -847,7 +847,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0115, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write End Life Parameter Exception");
             }
@@ -868,7 +868,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0116, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Fade In Parameter Exception");
             }
@@ -888,7 +888,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0117, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Fixed Dimming Parameter Exception");
             }
@@ -912,7 +912,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0112, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Parameter Exception");
             }
@@ -936,7 +936,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0108, 2, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Value Exception");
             }
@@ -964,7 +964,7 @@ namespace Model
 
             byte[] pack = PackApplicationPackage(0x10, 0x0113, 1, package);
             ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
-            if ((info == null) || (info.AckCode != (byte)(ProtocolFrameAbstract.AcknowledgeFrameCode.Ok)))
+            if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write NTC Parameter Exception");
             }

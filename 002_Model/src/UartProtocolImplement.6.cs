@@ -332,7 +332,7 @@ namespace Model
         public void WriteDMXCurrent(UartProtocolParameter uartProtocolParameter)
         {
             ushort numberOfCurrent;
-            if (uartProtocolParameter.DriverTypeInfo == (byte)ProtocolParameter.DriverType.LC_G_IP_500W150V)
+            if (uartProtocolParameter.DriverTypeInfo == Common.DMX_SERIES_AD010A_4CH)
             {
                 numberOfCurrent = 4;
             }
@@ -648,7 +648,7 @@ namespace Model
             TempData[0] = (byte)(current >> 8);
             TempData[1] = (byte)(current);
 
-            byte[] PreparedData = PackApplicationPackage((ushort)ProtocolParameter.PackageToIndex.A2BProgrammingCurrentParameter,TempData);
+            byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_CURRENT,TempData);
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
@@ -656,11 +656,11 @@ namespace Model
             }
             // Package[0] is read only after the null and ACK check above, so a missing reply never
             // reaches this line.
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataOutOfRange)
+            if (receivedResult.Package[0] == A2_B_READ_WRITE_ERROR)
             {
                 throw new CommunicationException("Current is out of range");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataNotWrited)
+            if (receivedResult.Package[0] == A2_B_WRITE_FLASH_ERROR)
             {
                 throw new CommunicationException("Write current data error");
             }
@@ -682,17 +682,17 @@ namespace Model
             TempData[6] = (byte)(uartProtocolParameter.A2BLightOffVoltage >> 8);
             TempData[7] = (byte)(uartProtocolParameter.A2BLightOffVoltage);
       
-            byte[] PreparedData = PackApplicationPackage((ushort)ProtocolParameter.PackageToIndex.A2BDimmingVoltageParameter,TempData);
+            byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_DIM_VOLTAGE,TempData);
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write dimming voltage Exception");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataOutOfRange)
+            if (receivedResult.Package[0] == A2_B_READ_WRITE_ERROR)
             {
                 throw new CommunicationException("Dimming voltage is out of range");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataNotWrited)
+            if (receivedResult.Package[0] == A2_B_WRITE_FLASH_ERROR)
             {
                 throw new CommunicationException("Write dimming voltage error");
             }
@@ -706,17 +706,17 @@ namespace Model
             byte[] TempData = new byte[1];
             TempData[0] = (byte)(uartProtocolParameter.A2BOTPValue);
 
-            byte[] PreparedData = PackApplicationPackage((ushort)ProtocolParameter.PackageToIndex.A2BOTPValueParameter,TempData);
+            byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_OTP_VALUE,TempData);
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OTP value Exception");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataOutOfRange)
+            if (receivedResult.Package[0] == A2_B_READ_WRITE_ERROR)
             {
                 throw new CommunicationException("OTP value is out of range");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataNotWrited)
+            if (receivedResult.Package[0] == A2_B_WRITE_FLASH_ERROR)
             {
                 throw new CommunicationException("Write OTP value error");
             }
@@ -731,17 +731,17 @@ namespace Model
             byte[] TempData = new byte[1];
             TempData[0] = (byte)(uartProtocolParameter.A2BDimmingCurve);
 
-            byte[] PreparedData = PackApplicationPackage((ushort)ProtocolParameter.PackageToIndex.A2BDimmingCurveParameter,TempData);
+            byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_DIM_CURVE,TempData);
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write dimming curve Exception");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataOutOfRange)
+            if (receivedResult.Package[0] == A2_B_READ_WRITE_ERROR)
             {
                 throw new CommunicationException("Dimming curve is out of range");
             }
-            if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataNotWrited)
+            if (receivedResult.Package[0] == A2_B_WRITE_FLASH_ERROR)
             {
                 throw new CommunicationException("Write dimming curve error");
             }
@@ -755,9 +755,9 @@ namespace Model
         /// </summary>
         public void WriteA2BCustomerDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
-            ushort startAddr = (ushort)ProtocolParameter.DimmingCurveAddr.CustomerDefinedDimmingCurveAddrStartParameter;
+            ushort startAddr = 0x3F80;
             ushort groupAddr = 0;
-            byte singleNumber = (byte)ProtocolParameter.SurportedMaxData.PackageTransportMaxData;
+            byte singleNumber = 64;
             ushort totalNumber = (ushort)uartProtocolParameter.A2BCustomerDimmingCurveData.Length;
             // Only a full 1024-value table is accepted; a shorter or longer array throws before
             // anything is sent, so a partial curve never reaches the driver.
@@ -790,7 +790,7 @@ namespace Model
                      TempData[i * 2 + 3] = (byte)(tmp);
                  }
                    
-                   byte[] PreparedData = PackApplicationPackage((ushort)ProtocolParameter.PackageToIndex.A2BCustomerDimmingCurveParameter, TempData);
+                   byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_CURVE_DATA, TempData);
                    ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
                    if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
                    {
@@ -799,15 +799,15 @@ namespace Model
                    // The A2B reply carries a status byte in Package[0] even when AckCode is 0.
                    // These checks turn the device's address and write rejections into exceptions.
                    // Any other status byte is treated as success.
-                   if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.AddrOutOfRange)
+                   if (receivedResult.Package[0] == A2_B_READ_WRITE_ERROR)
                    {
                        throw new System.Exception("Write addres error");
                    }
-                   if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.AddrNotRecover)
+                   if (receivedResult.Package[0] == A2_B_RECOVER_DATA_ERROR)
                    {
                        throw new System.Exception("Recover default data error");
                    }
-                   if (receivedResult.Package[0] == (byte)ProtocolParameter.ReceivedData.DataNotWrited)
+                   if (receivedResult.Package[0] == A2_B_WRITE_FLASH_ERROR)
                    {
                        throw new System.Exception("Write data error");
                    }
@@ -873,7 +873,7 @@ namespace Model
         public void WriteCVCCOutputCurrent(UartProtocolParameter uartProtocolParameter)
         {
             ushort numberOfCurrent;
-            if (uartProtocolParameter.DriverTypeInfo == (byte)ProtocolParameter.DriverType.LC_G_IP_500W150V)
+            if (uartProtocolParameter.DriverTypeInfo == Common.DMX_SERIES_AD010A_4CH)
             {
                 numberOfCurrent = 1;
             }

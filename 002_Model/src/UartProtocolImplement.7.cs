@@ -28,24 +28,24 @@ namespace Model
             // The length argument counts 16-bit words rather than bytes, so the 8-byte payload is
             // sent with a length of 4.
             byte[] sendPacket = this.PackApplicationPackage(
-                (byte)AppProtocolDefine.CommandType.WriteCommand,
-                (ushort)AppProtocolDefine.CommandCode.CVCCSetVoltageRangeCmd,
+                FUN_WRITE_CMD,
+                SET_DIM_VOLTAGE,
                 Convert.ToUInt16(dataContent.Length / 2),
                 dataContent);
 
-            // Waits 500 for each reply and makes at most ROUND_NUM_3 rounds; a null result means
+            // Waits 500 for each reply and makes at most DEFAULT_RETRY_NUM rounds; a null result means
             // no usable reply came back.
             ReceivePackageInfo receivePackage = this.SendOrReceivePackage(
                 sendPacket,
                 500,
                 ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                ROUND_NUM_3
+                DEFAULT_RETRY_NUM
                 );
 
             // A missing reply and a non-Pass acknowledgement are treated the same, so callers see
             // one exception type for both.
             if ((receivePackage == null) ||
-                    (receivePackage.AckCode != AppProtocolDefine.AckCode.Pass))
+                    (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Voltage Information Exception");
             }
@@ -63,9 +63,9 @@ namespace Model
             #region Driver type valid range
             switch (uartProtocolParameter.DriverTypeInfo)
             {   // G2 2CH PWM + G2 2CH CCT + G2 2CH AD/DA/DALI CCT
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_2CH_DYNAMIC:
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_2CH_CCT:
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_AD_2CH_CCT:
+                case Common.G2_SERIES_DC_DC_DIM_1CH:
+                case Common.G2_SERIES_INDEPENDENT_2CH_CCT:
+                case Common.SEC_AD010A_1CH_DIM:
                     break;
                 default:
                     return;
@@ -83,7 +83,7 @@ namespace Model
         public void DMXReadCustomerCurveParameter(UartProtocolParameter uartProtocolParameter)
         {
             if (uartProtocolParameter.DriverTypeInfo
-                != AppProtocolDefine.ModuleSeries.DMX_DRIVER_DC2DC)
+                != Common.DMX_SERIES_AD010A_4CH)
             {
                 return;
             }
@@ -98,10 +98,10 @@ namespace Model
         {
             switch (uartProtocolParameter.LedSeries)
             {
-                case AppProtocolDefine.ModuleType.G2_SINGLE_CHANNEL:
+                case Common.G2_SERIES:
                     this.G2ReadCustomerCurveParameter(uartProtocolParameter);
                     break;
-                case AppProtocolDefine.ModuleType.DMX_DRIVER:
+                case Common.DMX_SERIES:
                     this.DMXReadCustomerCurveParameter(uartProtocolParameter);
                     break;
             }
@@ -116,9 +116,9 @@ namespace Model
             #region Driver type valid range
             switch (uartProtocolParameter.DriverTypeInfo)
             {   // G2 2CH PWM + G2 2CH CCT + G2 2CH AD/DA/DALI CCT
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_2CH_DYNAMIC:
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_2CH_CCT:
-                case AppProtocolDefine.ModuleSeries.G2_DRIVER_DC2DC_AD_2CH_CCT:
+                case Common.G2_SERIES_DC_DC_DIM_1CH:
+                case Common.G2_SERIES_INDEPENDENT_2CH_CCT:
+                case Common.SEC_AD010A_1CH_DIM:
                     break;
                 default:
                     return;
@@ -136,7 +136,7 @@ namespace Model
         public void DMXWriteCustomerCurveParameter(UartProtocolParameter uartProtocolParameter)
         {
             if (uartProtocolParameter.DriverTypeInfo
-                != AppProtocolDefine.ModuleSeries.DMX_DRIVER_DC2DC)
+                != Common.DMX_SERIES_AD010A_4CH)
             {
                 return;
             }
@@ -150,10 +150,10 @@ namespace Model
         {
             switch (uartProtocolParameter.LedSeries)
             {
-                case AppProtocolDefine.ModuleType.G2_SINGLE_CHANNEL:
+                case Common.G2_SERIES:
                     this.G2WriteCustomerCurveParameter(uartProtocolParameter);
                     break;
-                case AppProtocolDefine.ModuleType.DMX_DRIVER:
+                case Common.DMX_SERIES:
                     this.DMXWriteCustomerCurveParameter(uartProtocolParameter);
                     break;
             }
@@ -163,7 +163,7 @@ namespace Model
         /// Keeps a copy of the sent and received frames under commandName, so the caller's list is
         /// not changed if the package buffers are reused later.
         /// </summary>
-        private static void AddWriteCommandFrameInformation(string commandName,
+        private void AddWriteCommandFrameInformation(string commandName,
                         UartProtocolParameter uartProtocolParameter,
                         ReceivePackageInfo package)
         {
@@ -209,7 +209,7 @@ namespace Model
         public void CheckChangeCommunicationBaudrate(UartProtocolParameter uartProtocolParameter)
         {
             if (uartProtocolParameter.ProgrammerType
-                == AppProtocolDefine.ProgammerType.CONSTANT_VOLTAGE)
+                == Common.NEW_PROGRAMMER_TYPE)
             {
                 try
                 {
@@ -239,7 +239,7 @@ namespace Model
                     {
                         //For recovering 'ref' situation when 'device removing' or
                         //like 'write plmk fail' reconnect device will cause unrecognized the device
-                        this.SetProgrammerToDriverBaudrate(AppProtocolDefine.CommunicationBaudRate.RATE_19200);
+                        this.SetProgrammerToDriverBaudrate(Common.OTHER_DRIVER_PROGRAM_BAUD_RATE);
                     }
                 }
             }

@@ -5,7 +5,7 @@ using System.Net;
 
 namespace Model
 {
-    public class UartProtocolImplement : AppProtocolImplement
+    public partial class UartProtocolImplement : AppProtocolImplement
     {
         # region Function Code
         private const int NORMAL_CMD_TIMEOUT = 500;

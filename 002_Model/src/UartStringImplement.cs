@@ -26,12 +26,12 @@ namespace Model
         }
 
         /// <summary>
-        /// Sends readCmd, waits 500 for each reply and makes at most ROUND_NUM_3 rounds, then
+        /// Sends readCmd, waits 500 for each reply and makes at most DEFAULT_RETRY_NUM rounds, then
         /// returns the raw reply text without parsing it.
         /// </summary>
         public string ReadDigitMultimeterCurrent(string readCmd)
         {
-            string readContent = this.SendOrReceiveStringPackage(readCmd,NORMAL_CMD_TIMEOUT, ROUND_NUM_3);
+            string readContent = this.SendOrReceiveStringPackage(readCmd,NORMAL_CMD_TIMEOUT, DEFAULT_RETRY_NUM);
             // An empty reply counts as a communication failure; a null reply would throw on Length
             // before this check completes.
             if (readContent.Length <= 0 || readContent == "")
