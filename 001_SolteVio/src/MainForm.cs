@@ -16,7 +16,7 @@ namespace SolteVio
     {
         private const string version = "V3.0.240515";
         private PasswordInfo passwordInfo;
-        private ProtocolFrameAbstract.PhyLayerStatus phyLayerStatus = ProtocolFrameAbstract.PhyLayerStatus.DEACTIVATE;
+        private ProtocolFrameAbstract.PhyLayerStatus phyLayerStatus = ProtocolFrameAbstract.PhyLayerStatus.Disconnect;
         private SerialPort serialPort;
         private ProtocolFrameAbstract protocolFrameImplement;
         private UartProtocolImplement uartProtocolImplement;
@@ -268,7 +268,7 @@ namespace SolteVio
 
                 // The panel is only added on the first call. On later calls, settings are pushed
                 // to the panel that is already docked, so its state is kept.
-                if (configHelp.GetCommunicationProtocol() == (byte)Protocol.AD_POWER)
+                if (configHelp.GetCommunicationProtocol() == Configure.CommunicationProtocol.UartProtocol)
                 {
                     if (!pnMainPanel.Controls.Contains(voltageDimmingPanel))
                     {
@@ -321,7 +321,7 @@ namespace SolteVio
                 {
                     portName = serialPort.PortName;
                 }
-                if (phyLayerStatus == ProtocolFrameAbstract.PhyLayerStatus.DEACTIVATE)
+                if (phyLayerStatus == ProtocolFrameAbstract.PhyLayerStatus.Disconnect)
                 {
                     tsslComPort.Text = portName + " Inactive";
                     // Only type 0 ties the panel's enabled state to the link status. For polled

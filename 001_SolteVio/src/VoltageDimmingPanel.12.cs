@@ -1,6 +1,4 @@
 using Model;
-using SdkApi.Desktop;
-using SdkApi.Desktop.UartDeviceManagement.UartModel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,46 +6,6 @@ namespace SolteVio
 {
     public partial class VoltageDimmingPanel : DeviceInfoPanelControl
     {
-        private UartProtocolParameter uartProtocolParameter;
-        private Action<string> updateFirmwareVersionFunc;
-        private TableLayoutPanel[] g2LevelCurrentLayoutPanel;
-        private TableLayoutPanel[] switchLevelCCTRatioLayoutPanel;
-        private TextBox txtDmxPrintPartNumber;
-        private CheckBox ckbDMXEnablePrint;
-        private TextBox txtA2BPrintPartNumber;
-        private CheckBox ckbA2BEnablePrint;
-        private TextBox txtA2BOTPValue;
-        private ComboBox cmbA2BDimmingCurve;
-        private TextBox txtA2BDimmingMaximum;
-        private TextBox txtA2BDimmingMinimum;
-        private TextBox txtA2BLightOn;
-        private TextBox txtA2BLightOff;
-        private TextBox txtA2BOutputCurrent;
-        private Label lblCVCCMaxSetCurrent;
-        private Label lblCVCCMinSetCurrent;
-        private Label lblCVCCMinLoadVoltage;
-        private Label lblCVCCMaxLoadVoltage;
-        private Label lblCVCCMaxOutputPower;
-        private Label lblCVCCOutputChannel;
-        private TextBox txtCVCCPartNumber;
-        private CheckBox ckbCVCCPrintEnable;
-        private ComboBox cmbCVCCMode;
-        private ComboBox cmbCVCCDimmingCurve;
-        private TextBox txtCVCCOoutputCurrent;
-        private ComboBox cmbCVCCDimmingToOff;
-        private TableLayoutPanel tlpCVCCNTC;
-        private TableLayoutPanel tlpCVCCNTCMinOutput;
-        private TableLayoutPanel tlpCVCCNTCEnd;
-        private TableLayoutPanel tlpCVCCNTCStart;
-        private TextBox txtCVCCOTPMinOutput;
-        private TextBox txtCVCCOTPEnd;
-        private TextBox txtCVCCOTPStart;
-        private TextBox txtCVCCDimmingMaximumVoltage;
-        private TextBox txtCVCCDimmingMinimumVoltage;
-        private TextBox txtCVCCLightOnVoltage;
-        private TextBox txtCVCCLightOffVoltage;
-        private TableLayoutPanel tlpCVCCCVOutputVoltage;
-        private ComboBox cmbCVCCCVOutputVoltage;
 
         private void UpdatDMXPrintInfo()
         {

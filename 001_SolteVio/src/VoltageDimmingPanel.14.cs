@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using Model;
-using SdkApi;
 using SolteVio.Help;
 
 namespace SolteVio
@@ -606,15 +605,15 @@ namespace SolteVio
 
 
 
-        private void txtBLXPartNumber_TextChanged(object sender, EventArgs e)
+        private void txtEVVANEXPartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtBLXPrintPartNumber.Text.Trim().ToString();
+            partNumber = txtEVVANEXPrintPartNumber.Text.Trim().ToString();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
-        private void ckbBLXPrintEnable_CheckedChanged(object sender, EventArgs e)
+        private void ckbEVVANEXPrintEnable_CheckedChanged(object sender, EventArgs e)
         {
-            printEnableSatus = ckbBLXEnablePrint.Checked;
+            printEnableSatus = ckbEVVANEXEnablePrint.Checked;
             uartProtocolParameter.PrintEnableStatus = printEnableSatus;
         }
 
@@ -640,7 +639,7 @@ namespace SolteVio
             textBox.SelectAll();
         }
 
-        private void cmbBLXDimmingMode_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbEVVANEXDimmingMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Series 25 is the BLX family. Fade time is disabled for the first Selderel mode, and
             // CCT information is disabled for the first BLX mode.
@@ -654,7 +653,7 @@ namespace SolteVio
                 {
                     cmbBLXCCTFadeTime.Enabled = true;
                 }
-                if (cmbBLXDimmingMode.Text == uartProtocolParameter.BLXDimmingModeList[0])
+                if (cmbEVVANEXDimmingMode.Text == uartProtocolParameter.EVVANEXDimmingModeList[0])
                 {
                     grbBLXCCTInformation.Enabled = false;
                 }

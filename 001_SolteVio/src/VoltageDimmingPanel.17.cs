@@ -1,5 +1,3 @@
-using SolteVio.Comon;
-using SDK_Module;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Model;
 
 
-using SdkApi.Desktop.DriverInterface.Tasks;
-using SdkApi.Desktop.DriverInterface;
 
 
 

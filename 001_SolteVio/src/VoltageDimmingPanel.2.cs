@@ -43,8 +43,8 @@ namespace SolteVio
             g2LevelCCTRatioLayoutPanel = new TableLayoutPanel[5] { tlpG2Level1CCTRatio, tlpG2Level2CCTRatio, tlpG2Level3CCTRatio, tlpG2Level4CCTRatio, tlpG2Level5CCTRatio };
             g2LevelCCTInfoLayoutPanel = new TableLayoutPanel[4] { tlpG2PhysicalWarmest, tlpG2PhysicalCoolest, tlpG2LogicalWarmest, tlpG2LogicalCoolest };
             //For BLX
-            blxCCTInformationLayoutPanel = new TableLayoutPanel[4] { tlpBLXPhysicalWarmest, tlpBLXPhysicalCoolest, tlpBLXLogicalWarmest, tlpBLXLogicalCoolest };
-            blxCurrentInformationLayoutPanel = new TableLayoutPanel[2] { tlpBLXWarmCurrent, tlpBLXCoolCurrent };
+            evvanexCCTInformationLayoutPanel = new TableLayoutPanel[4] { tlpEVVANEXPhysicalWarmest, tlpEVVANEXPhysicalCoolest, tlpEVVANEXLogicalWarmest, tlpEVVANEXLogicalCoolest };
+            evvanexCurrentInformationLayoutPanel = new TableLayoutPanel[2] { tlpEVVANEXWarmCurrent, tlpEVVANEXCoolCurrent };
 
             //For DMX
             dmxCurrentPanel = new TableLayoutPanel[4] { tlpDMXCH1Current, tlpDMXCH2Current, tlpDMXCH3Current, tlpDMXCH4Current };
@@ -81,7 +81,7 @@ namespace SolteVio
             tlpVolDimTablePanel.Enabled = false;
             tlpLbrTablePanel.Enabled = false;
             tlpG2TablePanel.Enabled = false;
-            tlpBLXTablePanel.Enabled = false;
+            tlpEVVANEXTablePanel.Enabled = false;
             tlpDMXTablePanel.Enabled = false;
             tlpSwitchTablePanel.Enabled = false;
 
@@ -95,7 +95,7 @@ namespace SolteVio
             tlpVolDimTablePanel.Enabled = true;
             tlpLbrTablePanel.Enabled = true;
             tlpG2TablePanel.Enabled = true;
-            tlpBLXTablePanel.Enabled = true;
+            tlpEVVANEXTablePanel.Enabled = true;
             tlpDMXTablePanel.Enabled = true;
             tlpSwitchTablePanel.Enabled = true;
 

@@ -1,8 +1,3 @@
-using SolteVio.Common;
-using SolteVio.Common.Bibliotheke;
-using SolteVio.Common.Bibliotheke.Command_Class;
-using SolteVio.Common.UI;
-using SdkApi;
 using System.Drawing;
 using System.Windows.Forms;
 

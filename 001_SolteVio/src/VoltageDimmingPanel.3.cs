@@ -185,12 +185,12 @@ namespace SolteVio
             // value, but the whole array is still queued.
             for (int i = 0; i < 2; i++)
             {
-                if (blxCurrentInformationLayoutPanel[i].Visible)
+                if (evvanexCurrentInformationLayoutPanel[i].Visible)
                 {
                     int currentValue = 0;
                     // Cell (1, 0) of each row panel must hold a TextBox, otherwise the cast
                     // throws.
-                    if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)blxCurrentInformationLayoutPanel[i].GetControlFromPosition(1, 0), uartProtocolParameter.MaxSetCurrent, uartProtocolParameter.MinSetCurrent, out currentValue))
+                    if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)evvanexCurrentInformationLayoutPanel[i].GetControlFromPosition(1, 0), uartProtocolParameter.MaxSetCurrent, uartProtocolParameter.MinSetCurrent, out currentValue))
                     {
                         throw new ArgumentException((i == 0 ? "Wram" : "Cool") + " Current Value Wrong");
                     }
@@ -216,10 +216,10 @@ namespace SolteVio
             // All four rows are parsed even when some are hidden. float.Parse throws on empty or
             // non-numeric text, and it uses the current culture's decimal separator. This happens
             // before the per-row range check below can give its clearer message.
-            float BlxWarmest = float.Parse(this.blxCCTInformationLayoutPanel[0].GetControlFromPosition(1, 0).Text.ToString());
-            float blxCoolRange = float.Parse(this.blxCCTInformationLayoutPanel[1].GetControlFromPosition(1, 0).Text.ToString());
-            float blxWarmRange = float.Parse(this.blxCCTInformationLayoutPanel[2].GetControlFromPosition(1, 0).Text.ToString());
-            float blxCoolest = float.Parse(this.blxCCTInformationLayoutPanel[3].GetControlFromPosition(1, 0).Text.ToString());
+            float BlxWarmest = float.Parse(this.evvanexCCTInformationLayoutPanel[0].GetControlFromPosition(1, 0).Text.ToString());
+            float blxCoolRange = float.Parse(this.evvanexCCTInformationLayoutPanel[1].GetControlFromPosition(1, 0).Text.ToString());
+            float blxWarmRange = float.Parse(this.evvanexCCTInformationLayoutPanel[2].GetControlFromPosition(1, 0).Text.ToString());
+            float blxCoolest = float.Parse(this.evvanexCCTInformationLayoutPanel[3].GetControlFromPosition(1, 0).Text.ToString());
 
             // These cross-checks use the variable names as they stand: row 2 must stay below row
             // 3, row 3 must not exceed row 1, and row 2 must not fall below row 0. They run before
@@ -237,10 +237,10 @@ namespace SolteVio
             // The per-row range check uses the device limits, maximum before minimum.
             for (int i = 0; i < 4; i++)
             {
-                if (blxCCTInformationLayoutPanel[i].Visible)
+                if (evvanexCCTInformationLayoutPanel[i].Visible)
                 {
                     float cctValue = 0;
-                    if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)blxCCTInformationLayoutPanel[i].GetControlFromPosition(1, 0), float.Parse(uartProtocolParameter.MaxCCTValue.ToString()), float.Parse(uartProtocolParameter.MinCCTValue.ToString()), out cctValue))
+                    if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)evvanexCCTInformationLayoutPanel[i].GetControlFromPosition(1, 0), float.Parse(uartProtocolParameter.MaxCCTValue.ToString()), float.Parse(uartProtocolParameter.MinCCTValue.ToString()), out cctValue))
                     {
                         throw new ArgumentException("CCT range value wrong, The range is " + uartProtocolParameter.MaxCCTValue.ToString() + "K - " + uartProtocolParameter.MinCCTValue.ToString() + "K");
                     }
@@ -260,12 +260,12 @@ namespace SolteVio
         /// <param name="PushQueue">PushQueue</param>
         private void PushBLXMinDimmingRatio(Queue<Action<UartProtocolParameter>> PushQueue)
         {
-            if (!cmbBLXMinDimmingRatio.Visible)
+            if (!cmbEVVANEXMinDimmingRatio.Visible)
             {
                 return;
             }
 
-            if (cmbBLXMinDimmingRatio.Items.Count <= 0)
+            if (cmbEVVANEXMinDimmingRatio.Items.Count <= 0)
             {
                 return;
             }
@@ -281,7 +281,7 @@ namespace SolteVio
             // repeated entry would queue the write once per match.
             for (int i = 0; i < uartProtocolParameter.LBRMinDimmingRatioList.Length; i++)
             {
-                if (cmbBLXMinDimmingRatio.Text.Trim().ToString() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
+                if (cmbEVVANEXMinDimmingRatio.Text.Trim().ToString() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
                 {
                     uartProtocolParameter.LBRMinDimmingRatio = (int)uartProtocolParameter.LBRMinDimmingRatioValueList[i];
                     PushQueue.Enqueue(uartProtocolImplement.WriteLBRMinDimmingRatio);
@@ -295,12 +295,12 @@ namespace SolteVio
         /// <param name="PushQueue">PushQueue</param>
         private void PushBLXDimmingToOff(Queue<Action<UartProtocolParameter>> PushQueue)
         {
-            if (!cmbBLXDimmingToOff.Visible || uartProtocolParameter.LBRDimmingToOff == 255)
+            if (!cmbEVVANEXDimmingToOff.Visible || uartProtocolParameter.LBRDimmingToOff == 255)
             {
                 return;
             }
 
-            if (cmbBLXDimmingToOff.Text.Trim().ToString() == "Enable")
+            if (cmbEVVANEXDimmingToOff.Text.Trim().ToString() == "Enable")
             {
                 uartProtocolParameter.LBRDimmingToOff = 0x01;
             }
@@ -319,19 +319,19 @@ namespace SolteVio
         private void PushBLXDimmingCurve(Queue<Action<UartProtocolParameter>> PushQueue)
         {
             // As elsewhere, 255 marks the curve as not supported.
-            if (!cmbBLXDimmingCurve.Visible || uartProtocolParameter.LBRDimmingCurve == 255)
+            if (!cmbEVVANEXDimmingCurve.Visible || uartProtocolParameter.LBRDimmingCurve == 255)
             {
                 return;
             }
 
             for (int i = 0; i < uartProtocolParameter.LBRDimmingCurveList.Length; i++)
             {
-                if (cmbBLXDimmingCurve.Text == uartProtocolParameter.LBRDimmingCurveList[i])
+                if (cmbEVVANEXDimmingCurve.Text == uartProtocolParameter.LBRDimmingCurveList[i])
                 {
                     // The stored value is the combo box index, not i, so the combo items must
                     // follow the list order. If the text matches no entry, the previous value is
                     // still queued.
-                    uartProtocolParameter.LBRDimmingCurve = (byte)cmbBLXDimmingCurve.SelectedIndex;
+                    uartProtocolParameter.LBRDimmingCurve = (byte)cmbEVVANEXDimmingCurve.SelectedIndex;
                 }
             }
 
@@ -353,14 +353,14 @@ namespace SolteVio
         private void PushBLXIntensityFadeTime(Queue<Action<UartProtocolParameter>> PushQueue)
         {
             // 2^24 - 1 (16777215) is the not-supported marker for this field.
-            if (!cmbBLXIntensityFadeTime.Visible || uartProtocolParameter.LBRIntensityFadeTime == (uint)Math.Pow(2, 24) - 1)
+            if (!cmbEVVANEXIntensityFadeTime.Visible || uartProtocolParameter.LBRIntensityFadeTime == (uint)Math.Pow(2, 24) - 1)
             {
                 return;
             }
 
             // With no selection, SelectedIndex is -1 and the indexer throws. The item must also
             // convert to an unsigned integer.
-            uint time = Convert.ToUInt32(cmbBLXIntensityFadeTime.Items[cmbBLXIntensityFadeTime.SelectedIndex]);
+            uint time = Convert.ToUInt32(cmbEVVANEXIntensityFadeTime.Items[cmbEVVANEXIntensityFadeTime.SelectedIndex]);
             // The time is stored in steps of 5, with any remainder dropped: 1000 becomes 200 and
             // 1003 also becomes 200.
             uartProtocolParameter.LBRIntensityFadeTime = time / 5;
@@ -392,23 +392,23 @@ namespace SolteVio
         /// <param name="PushQueue">PushQueue</param>
         private void PushBLXDimmingMode(Queue<Action<UartProtocolParameter>> PushQueue)
         {
-            if (!cmbBLXDimmingMode.Visible || uartProtocolParameter.LBRDimmingMode == 255)
+            if (!cmbEVVANEXDimmingMode.Visible || uartProtocolParameter.LBRDimmingMode == 255)
             {
                 return;
             }
 
             // Only an empty selection is rejected. Non-empty text that matches no list entry
             // leaves the previous mode in place, and that mode is still queued.
-            if (cmbBLXDimmingMode.Text == "")
+            if (cmbEVVANEXDimmingMode.Text == "")
             {
                 throw new ArgumentException("Please select dimming mode");
             }
 
-            for (int i = 0; i < uartProtocolParameter.BLXDimmingModeList.Length; i++)
+            for (int i = 0; i < uartProtocolParameter.EVVANEXDimmingModeList.Length; i++)
             {
-                if (cmbBLXDimmingMode.Text == uartProtocolParameter.BLXDimmingModeList[i])
+                if (cmbEVVANEXDimmingMode.Text == uartProtocolParameter.EVVANEXDimmingModeList[i])
                 {
-                    uartProtocolParameter.LBRDimmingMode = uartProtocolParameter.BLXDimmingModeValueList[i];
+                    uartProtocolParameter.LBRDimmingMode = uartProtocolParameter.EVVANEXDimmingModeValueList[i];
                 }
             }
 
@@ -432,7 +432,7 @@ namespace SolteVio
 
             // The block proceeds when any single control or the group box is visible. All four
             // boxes are then validated, including hidden ones.
-            if (!(txtBLXLightOff.Visible || txtBLXLightOn.Visible || txtBLXDimmingMinimum.Visible || txtBLXDimmingMaximum.Visible || grbBLXDimmingVoltageInfo.Visible))
+            if (!(txtEVVANEXLightOff.Visible || txtEVVANEXLightOn.Visible || txtEVVANEXDimmingMinimum.Visible || txtEVVANEXDimmingMaximum.Visible || grbEVVANEXDimmingVoltageInfo.Visible))
             {
                 return;
             }
@@ -449,10 +449,10 @@ namespace SolteVio
 
             // Checks stop at the first box that fails. The message always shows the full allowed
             // range.
-            if (!InputValueValidCheck.CheckTextBoxValueValid(txtBLXLightOff, upper, lower, out lightOffVoltage) ||
-                !InputValueValidCheck.CheckTextBoxValueValid(txtBLXLightOn, upper, lower, out lightOnVoltage) ||
-                !InputValueValidCheck.CheckTextBoxValueValid(txtBLXDimmingMinimum, upper, lower, out dimmingMinimumVoltage) ||
-                !InputValueValidCheck.CheckTextBoxValueValid(txtBLXDimmingMaximum, upper, lower, out dimmingMaximumVoltage))
+            if (!InputValueValidCheck.CheckTextBoxValueValid(txtEVVANEXLightOff, upper, lower, out lightOffVoltage) ||
+                !InputValueValidCheck.CheckTextBoxValueValid(txtEVVANEXLightOn, upper, lower, out lightOnVoltage) ||
+                !InputValueValidCheck.CheckTextBoxValueValid(txtEVVANEXDimmingMinimum, upper, lower, out dimmingMinimumVoltage) ||
+                !InputValueValidCheck.CheckTextBoxValueValid(txtEVVANEXDimmingMaximum, upper, lower, out dimmingMaximumVoltage))
             {
                 throw new ArgumentException("Dimming Voltage Range " + lower.ToString("0.00") + "V - " + upper.ToString("0.00") + "V");
             }

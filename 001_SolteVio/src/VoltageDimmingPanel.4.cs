@@ -1,7 +1,5 @@
 using SolteVio.Help;
 using Model;
-using SdkApi.Desktop;
-using SdkApi.Desktop.UartProtocol;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

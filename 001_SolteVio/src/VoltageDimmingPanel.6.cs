@@ -570,7 +570,7 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = tbcAllParamerer;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpA2BParameter.Parent = null;
@@ -581,7 +581,7 @@ namespace SolteVio
                     tbpLbrParameter.Text = "Parameter";
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpA2BParameter.Parent = null;
@@ -592,7 +592,7 @@ namespace SolteVio
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = tbcAllParamerer;
                     tbpG2Parameter.Text = "Parameter";
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpA2BParameter.Parent = null;
@@ -602,8 +602,8 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = tbcAllParamerer;
-                    tbpBLXParameter.Text = "Parameter";
+                    tbpEVVANEXParameter.Parent = tbcAllParamerer;
+                    tbpEVVANEXParameter.Text = "Parameter";
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpA2BParameter.Parent = null;
@@ -613,7 +613,7 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Text = "Parameter";
                     tbpDMXParameter.Parent = tbcAllParamerer;
                     tbpSwitchParameter.Parent = null;
@@ -624,7 +624,7 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Text = "Parameter";
                     tbpSwitchParameter.Parent = tbcAllParamerer;
@@ -635,7 +635,7 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpCVCCParameter.Parent = null;
@@ -646,7 +646,7 @@ namespace SolteVio
                     tbpLbrParameter.Parent = null;
                     tbpParameter.Parent = null;
                     tbpG2Parameter.Parent = null;
-                    tbpBLXParameter.Parent = null;
+                    tbpEVVANEXParameter.Parent = null;
                     tbpDMXParameter.Parent = null;
                     tbpSwitchParameter.Parent = null;
                     tbpA2BParameter.Parent = null;

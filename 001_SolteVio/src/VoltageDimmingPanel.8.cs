@@ -1,5 +1,3 @@
-using SdkApi.Desktop.Interface;
-using SdkFramework;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -226,38 +224,38 @@ namespace SolteVio
         private void UpdateBLXMaxOutputPower()
         {
             string maxOutputPower = uartProtocolParameter.MaxPower.ToString();
-            txtBLXMaxOutputPower.Text = maxOutputPower;
+            txtEVVANEXMaxOutputPower.Text = maxOutputPower;
         }
 
         private void UpdateBLXMaxLoadVoltage()
         {
             string maxlLoadVoltage = uartProtocolParameter.MaxLoadVoltage.ToString();
-            txtBLXMaxLoadVoltage.Text = maxlLoadVoltage.ToString();
+            txtEVVANEXMaxLoadVoltage.Text = maxlLoadVoltage.ToString();
         }
 
         private void UpdateBLXMinLoadVoltage()
         {
             string minLoadVoltage = uartProtocolParameter.MinLoadVoltage.ToString();
-            txtBLXMinLoadVoltage.Text = minLoadVoltage;
+            txtEVVANEXMinLoadVoltage.Text = minLoadVoltage;
 
         }
 
         private void UpdateBLXMaxSettingCurrent()
         {
             string maxSetCurrent = uartProtocolParameter.MaxSetCurrent.ToString();
-            txtBLXMaxSettingCurrent.Text = maxSetCurrent;
+            txtEVVANEXMaxSettingCurrent.Text = maxSetCurrent;
         }
 
         private void UpdateBLXMinSettingCurrent()
         {
             string minSetCurrent = uartProtocolParameter.MinSetCurrent.ToString();
-            txtBLXMinSettingCurrent.Text = minSetCurrent;
+            txtEVVANEXMinSettingCurrent.Text = minSetCurrent;
         }
 
         private void UpdateBLXOutputChannel()
         {
             string channleNumber = uartProtocolParameter.ChannleNumber.ToString();
-            txtBLXOutputChannel.Text = channleNumber;
+            txtEVVANEXOutputChannel.Text = channleNumber;
         }
         #endregion BLX单位转换
 
@@ -265,7 +263,7 @@ namespace SolteVio
         {
             string paraCmd = string.Empty;
 
-            foreach (TableLayoutPanel tp in blxCCTInformationLayoutPanel)
+            foreach (TableLayoutPanel tp in evvanexCCTInformationLayoutPanel)
             {
                 tp.Visible = false;
             }
@@ -274,34 +272,34 @@ namespace SolteVio
             // hold at least that many entries.
             for (int i = 0; i < 4; i++)
             {
-                blxCCTInformationLayoutPanel[i].Visible = true;
-                blxCCTInformationLayoutPanel[i].GetControlFromPosition(1, 0).Text = uartProtocolParameter.LBRLevelCCTRatio[i].ToString();
-                blxCCTInformationLayoutPanel[0].GetControlFromPosition(2, 0).Text = "K";
+                evvanexCCTInformationLayoutPanel[i].Visible = true;
+                evvanexCCTInformationLayoutPanel[i].GetControlFromPosition(1, 0).Text = uartProtocolParameter.LBRLevelCCTRatio[i].ToString();
+                evvanexCCTInformationLayoutPanel[0].GetControlFromPosition(2, 0).Text = "K";
             }
 
-            blxCCTInformationLayoutPanel[0].GetControlFromPosition(0, 0).Text = "Physical Warmest";
-            blxCCTInformationLayoutPanel[1].GetControlFromPosition(0, 0).Text = "Physical Coolest";
-            blxCCTInformationLayoutPanel[2].GetControlFromPosition(0, 0).Text = "Logical Warmest";
-            blxCCTInformationLayoutPanel[3].GetControlFromPosition(0, 0).Text = "Logical Coolest";
+            evvanexCCTInformationLayoutPanel[0].GetControlFromPosition(0, 0).Text = "Physical Warmest";
+            evvanexCCTInformationLayoutPanel[1].GetControlFromPosition(0, 0).Text = "Physical Coolest";
+            evvanexCCTInformationLayoutPanel[2].GetControlFromPosition(0, 0).Text = "Logical Warmest";
+            evvanexCCTInformationLayoutPanel[3].GetControlFromPosition(0, 0).Text = "Logical Coolest";
         }
 
         private void UpdateBLXCHCurrent()
         {
             string paraCmd = string.Empty;
 
-            foreach (TableLayoutPanel tp in blxCurrentInformationLayoutPanel)
+            foreach (TableLayoutPanel tp in evvanexCurrentInformationLayoutPanel)
             {
                 tp.Visible = false;
             }
 
             for (int i = 0; i < 2; i++)
             {
-                blxCurrentInformationLayoutPanel[i].Visible = true;
+                evvanexCurrentInformationLayoutPanel[i].Visible = true;
                 paraCmd = uartProtocolParameter.LBRLevelCurrent[i].ToString();
-                blxCurrentInformationLayoutPanel[i].GetControlFromPosition(1, 0).Text = paraCmd;
+                evvanexCurrentInformationLayoutPanel[i].GetControlFromPosition(1, 0).Text = paraCmd;
             }
-            blxCurrentInformationLayoutPanel[0].GetControlFromPosition(0, 0).Text = "Warm Current";
-            blxCurrentInformationLayoutPanel[1].GetControlFromPosition(0, 0).Text = "Cool Current";
+            evvanexCurrentInformationLayoutPanel[0].GetControlFromPosition(0, 0).Text = "Warm Current";
+            evvanexCurrentInformationLayoutPanel[1].GetControlFromPosition(0, 0).Text = "Cool Current";
         }
 
         /// <summary>
@@ -310,11 +308,11 @@ namespace SolteVio
         /// </summary>
         private void UpdateBLXMinDimmingRatio()
         {
-            cmbBLXMinDimmingRatio.Items.Clear();
+            cmbEVVANEXMinDimmingRatio.Items.Clear();
 
             foreach (string dimmingRatio in uartProtocolParameter.LBRMinDimmingRatioList)
             {
-                cmbBLXMinDimmingRatio.Items.Add(dimmingRatio.ToString());
+                cmbEVVANEXMinDimmingRatio.Items.Add(dimmingRatio.ToString());
             }
 
             for (int i = 0; i < uartProtocolParameter.LBRMinDimmingRatioList.Length; i++)
@@ -322,25 +320,25 @@ namespace SolteVio
                 int tempMinDimmingRatio = uartProtocolParameter.LBRMinDimmingRatio;
                 if (tempMinDimmingRatio.ToString() + "%" == uartProtocolParameter.LBRMinDimmingRatioList[i])
                 {
-                    cmbBLXMinDimmingRatio.SelectedIndex = i;
+                    cmbEVVANEXMinDimmingRatio.SelectedIndex = i;
                 }
             }
         }
 
         private void UpdateBLXDimmingToOff()
         {
-            cmbBLXDimmingToOff.Items.Clear();
+            cmbEVVANEXDimmingToOff.Items.Clear();
 
-            cmbBLXDimmingToOff.Items.Add("Enable");
-            cmbBLXDimmingToOff.Items.Add("Disable");
+            cmbEVVANEXDimmingToOff.Items.Add("Enable");
+            cmbEVVANEXDimmingToOff.Items.Add("Disable");
 
             if (uartProtocolParameter.LBRDimmingToOff != 0)
             {
-                cmbBLXDimmingToOff.SelectedIndex = 0;
+                cmbEVVANEXDimmingToOff.SelectedIndex = 0;
             }
             else
             {
-                cmbBLXDimmingToOff.SelectedIndex = 1;
+                cmbEVVANEXDimmingToOff.SelectedIndex = 1;
             }
         }
 
@@ -350,18 +348,18 @@ namespace SolteVio
         /// </summary>
         private void UpdateBLXDimmingMode()
         {
-            cmbBLXDimmingMode.Items.Clear();
+            cmbEVVANEXDimmingMode.Items.Clear();
 
-            for (int i = 0; i < (uartProtocolParameter.BLXDimmingModeList.Length); i++)
+            for (int i = 0; i < (uartProtocolParameter.EVVANEXDimmingModeList.Length); i++)
             {
-                cmbBLXDimmingMode.Items.Add(uartProtocolParameter.BLXDimmingModeList[i]);
+                cmbEVVANEXDimmingMode.Items.Add(uartProtocolParameter.EVVANEXDimmingModeList[i]);
             }
 
-            for (int i = 0; i < uartProtocolParameter.BLXDimmingModeValueList.Length; i++)
+            for (int i = 0; i < uartProtocolParameter.EVVANEXDimmingModeValueList.Length; i++)
             {
-                if (uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.BLXDimmingModeValueList[i] && uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.BLXDimmingModeValueList[i])
+                if (uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.EVVANEXDimmingModeValueList[i] && uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.EVVANEXDimmingModeValueList[i])
                 {
-                    cmbBLXDimmingMode.SelectedIndex = i;
+                    cmbEVVANEXDimmingMode.SelectedIndex = i;
                 }
             }
         }
@@ -372,14 +370,14 @@ namespace SolteVio
         /// </summary>
         private void UpdateBLXDimmingCurve()
         {
-            cmbBLXDimmingCurve.Items.Clear();
+            cmbEVVANEXDimmingCurve.Items.Clear();
             foreach (string dimmingCurve in uartProtocolParameter.LBRDimmingCurveList)
             {
-                cmbBLXDimmingCurve.Items.Add(dimmingCurve);
+                cmbEVVANEXDimmingCurve.Items.Add(dimmingCurve);
             }
             if (uartProtocolParameter.LBRDimmingCurve < uartProtocolParameter.LBRDimmingCurveList.Length)
             {
-                cmbBLXDimmingCurve.SelectedIndex = (int)uartProtocolParameter.LBRDimmingCurve;
+                cmbEVVANEXDimmingCurve.SelectedIndex = (int)uartProtocolParameter.LBRDimmingCurve;
             }
         }
 
@@ -398,21 +396,21 @@ namespace SolteVio
         {
             if (uartProtocolParameter.LedSeries == 0x19)
             {
-                tlpBLXPrintPartNumber.Location = new Point(tlpBLXCCTFadeTime.Location.X, tlpBLXCCTFadeTime.Location.Y + (tlpBLXDimmingToOff.Location.Y - tlpBLXMinimumDimmingRatio.Location.Y));
-                tlpBLXPrintPartNumber.Visible = true;
+                tlpEVVANEXPrintPartNumber.Location = new Point(tlpBLXCCTFadeTime.Location.X, tlpBLXCCTFadeTime.Location.Y + (tlpEVVANEXDimmingToOff.Location.Y - tlpEVVANEXMinimumDimmingRatio.Location.Y));
+                tlpEVVANEXPrintPartNumber.Visible = true;
                 if (uartProtocolParameter.PartNumber == null)
                 {
-                    txtBLXPrintPartNumber.Text = "";
+                    txtEVVANEXPrintPartNumber.Text = "";
                 }
                 else
                 {
-                    txtBLXPrintPartNumber.Text = uartProtocolParameter.PartNumber.ToString();
+                    txtEVVANEXPrintPartNumber.Text = uartProtocolParameter.PartNumber.ToString();
                 }
-                ckbBLXEnablePrint.Checked = uartProtocolParameter.PrintEnableStatus;
+                ckbEVVANEXEnablePrint.Checked = uartProtocolParameter.PrintEnableStatus;
             }
             else
             {
-                tlpBLXPrintPartNumber.Visible = false;
+                tlpEVVANEXPrintPartNumber.Visible = false;
             }
         }
 
@@ -421,17 +419,17 @@ namespace SolteVio
         {
             if (uartProtocolParameter.LBRIntensityFadeTime != 0xFFFFFF)
             {
-                cmbBLXIntensityFadeTime.Items.Clear();
+                cmbEVVANEXIntensityFadeTime.Items.Clear();
                 for (int i = 0; i <= 6; i++)
                 {
-                    cmbBLXIntensityFadeTime.Items.Add(i * 250);
+                    cmbEVVANEXIntensityFadeTime.Items.Add(i * 250);
                 }
 
                 for (int i = 0; i <= 6; i++)
                 {
-                    if ((uartProtocolParameter.LBRIntensityFadeTime * 5).ToString() == cmbBLXIntensityFadeTime.Items[i].ToString())
+                    if ((uartProtocolParameter.LBRIntensityFadeTime * 5).ToString() == cmbEVVANEXIntensityFadeTime.Items[i].ToString())
                     {
-                        cmbBLXIntensityFadeTime.SelectedIndex = i;
+                        cmbEVVANEXIntensityFadeTime.SelectedIndex = i;
                     }
                 }
             }
@@ -462,15 +460,15 @@ namespace SolteVio
         {
             if (uartProtocolParameter.LBRLightOffVoltage == 65535 || uartProtocolParameter.LBRLightOnVoltage == 65535 || uartProtocolParameter.LBRDimmingMinimumVoltage == 65535 || uartProtocolParameter.LBRDimmingMaximumVoltage == 65535)
             {
-                grbBLXDimmingVoltageInfo.Visible = false;
+                grbEVVANEXDimmingVoltageInfo.Visible = false;
             }
             else
             {
-                grbBLXDimmingVoltageInfo.Visible = true;
-                txtBLXLightOff.Text = (uartProtocolParameter.LBRLightOffVoltage / 1000f).ToString("0.00");
-                txtBLXLightOn.Text = (uartProtocolParameter.LBRLightOnVoltage / 1000f).ToString("0.00");
-                txtBLXDimmingMinimum.Text = (uartProtocolParameter.LBRDimmingMinimumVoltage / 1000f).ToString("0.00");
-                txtBLXDimmingMaximum.Text = (uartProtocolParameter.LBRDimmingMaximumVoltage / 1000f).ToString("0.00");
+                grbEVVANEXDimmingVoltageInfo.Visible = true;
+                txtEVVANEXLightOff.Text = (uartProtocolParameter.LBRLightOffVoltage / 1000f).ToString("0.00");
+                txtEVVANEXLightOn.Text = (uartProtocolParameter.LBRLightOnVoltage / 1000f).ToString("0.00");
+                txtEVVANEXDimmingMinimum.Text = (uartProtocolParameter.LBRDimmingMinimumVoltage / 1000f).ToString("0.00");
+                txtEVVANEXDimmingMaximum.Text = (uartProtocolParameter.LBRDimmingMaximumVoltage / 1000f).ToString("0.00");
             }
 
         }

@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using SdkApi.Desktop;
-using static Model.ModelMain;
-using static SdkApi.Desktop.ProtocolInterpretation;
-using SdkApi.Desktop;
 using Model;
 using System.Security.Policy;
 

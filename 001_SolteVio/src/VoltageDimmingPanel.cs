@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using Model;
-using SdkApi.Desktop;
 
 namespace SolteVio
 {
