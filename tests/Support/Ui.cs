@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Tests.Support
+{
+    /// <summary>
+    /// One UI thread for all tests (Mono's X11 driver belongs to one thread). Run executes code on
+    /// it; a timer there closes every MessageBox and keeps its text in Messages.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Form host = StartHost();
+        public static readonly List<string> Messages = new List<string>();
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            host.Invoke(new Action(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            }));
+            if (error != null)
+                throw new Exception("UI action failed", error);
+        }
+
+        public static T Run<T>(Func<T> func)
+        {
+            T result = default(T);
+            Run(() => { result = func(); });
+            return result;
+        }
+
+        /// <summary>A private field of a form or control, such as a designer control.</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a private method, such as a click handler.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo method = owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            try { return method.Invoke(owner, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        /// <summary>Waits, letting the UI thread work, until the condition holds.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            for (int waited = 0; waited < milliseconds; waited += 100)
+            {
+                if (Run(condition))
+                    return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        private static Form StartHost()
+        {
+            Form form = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                form = new Form { ShowInTaskbar = false };
+                form.Load += (s, e) => form.Visible = false;
+                IntPtr handle = form.Handle;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) => CloseMessageBoxes();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            return form;
+        }
+
+        private static void CloseMessageBoxes()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null)
+                {
+                    lock (Messages)
+                        Messages.Add((string)text.GetValue(form));
+                    form.Close();
+                }
+            }
+        }
+    }
+}
