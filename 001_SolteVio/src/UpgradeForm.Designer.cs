@@ -134,7 +134,7 @@ namespace SolteVio
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "UpgradeForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Firmware Update";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UpgradeForm_FormClosing);
             this.ResumeLayout(false);

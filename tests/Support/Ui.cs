@@ -15,6 +15,14 @@ namespace Tests.Support
     {
         private static readonly Form host = StartHost();
         public static readonly List<string> Messages = new List<string>();
+        private static readonly List<KeyValuePair<Type, Action<Form>>> formHandlers = new List<KeyValuePair<Type, Action<Form>>>();
+
+        /// <summary>Runs once, on the UI thread, when a form of type T is next open (a dialog).</summary>
+        public static void OnForm<T>(Action<T> handler) where T : Form
+        {
+            lock (formHandlers)
+                formHandlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => handler((T)f)));
+        }
 
         public static void Run(Action action)
         {
@@ -80,6 +88,9 @@ namespace Tests.Support
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => CloseMessageBoxes();
                 timer.Start();
+                System.Windows.Forms.Timer formTimer = new System.Windows.Forms.Timer { Interval = 200 };
+                formTimer.Tick += (s, e) => RunFormHandlers();
+                formTimer.Start();
                 ready.Set();
                 Application.Run();
             });
@@ -88,6 +99,24 @@ namespace Tests.Support
             thread.Start();
             ready.WaitOne();
             return form;
+        }
+
+        private static void RunFormHandlers()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                Action<Form> handler = null;
+                lock (formHandlers)
+                {
+                    int i = formHandlers.FindIndex(h => h.Key == form.GetType());
+                    if (i >= 0)
+                    {
+                        handler = formHandlers[i].Value;
+                        formHandlers.RemoveAt(i);
+                    }
+                }
+                handler?.Invoke(form);
+            }
         }
 
         private static void CloseMessageBoxes()
