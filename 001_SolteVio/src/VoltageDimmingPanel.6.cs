@@ -222,7 +222,7 @@ namespace SolteVio
                 }
                 else if (uartProtocolParameter.LedSeries == 0x21)
                 {
-                    // Series 0x21, 34, 0x23, 36, 0x0A and 0x0B hand the whole queue build to one
+                    // Series 0x21, 34, 0x23, 36, 0x0A and 0x25 hand the whole queue build to one
                     // routine per family.
                     WriteG2AllParameter(pushQueue);
                 } //G2系列驱动写参数。
@@ -240,7 +240,7 @@ namespace SolteVio
                 {
                     WriteA2BSeriesAllParameter(pushQueue);
                 }
-                else if(uartProtocolParameter.LedSeries == 0x0B){
+                else if(uartProtocolParameter.LedSeries == 0x25){
                     WriteCVCCSeriesAllParameter(pushQueue);
                 }
             }

@@ -508,7 +508,7 @@ namespace Model
 
         /// <summary>
         /// On success this fills the G2 setting range. On failure it writes the 9500 and 0 defaults
-        /// to the LBR fields.
+        /// to the same fields.
         /// </summary>
         public void ReadG2DimmingVoltageSettingRange(UartProtocolParameter volDimParameter)
         {
@@ -516,8 +516,8 @@ namespace Model
             ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
-                volDimParameter.LBRSetMaxDimmingVoltage = 9500;
-                volDimParameter.LBRSetMinDimmingVoltage = 0;
+                volDimParameter.G2SetMaxDimmingVoltage = 9500;
+                volDimParameter.G2SetMinDimmingVoltage = 0;
                 return;
             }
             volDimParameter.G2SetMaxDimmingVoltage =

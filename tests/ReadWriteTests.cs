@@ -1,0 +1,66 @@
+using System.Windows.Forms;
+using Tests.Support;
+using Xunit;
+
+namespace Tests
+{
+    public class ReadWriteTests
+    {
+        public static TheoryData<int> Series()
+        {
+            TheoryData<int> data = new TheoryData<int>();
+            foreach (int series in new[] { 1, 3, 4, 6, 7, 8, 10, 16, 17, 18, 19, 20, 21, 23, 24, 25, 26, 27, 28, 33, 34, 35, 36, 37 })
+                data.Add(series);
+            return data;
+        }
+
+        [Theory]
+        [MemberData(nameof(Series))]
+        public void ReadAllThenWriteAllPassesForEverySeries(int series)
+        {
+            using (StandIn standIn = new StandIn(series))
+            using (PanelHost host = new PanelHost(standIn))
+            {
+                host.ReadAll();
+                Assert.Equal("Read All Parameters Success", host.Status);
+                Assert.Matches(@"^FW Version: \d\d\.\d\d$", host.FirmwareVersion);
+                host.WriteAll();
+                Assert.Equal("PASS", host.Result);
+            }
+        }
+
+        [Fact]
+        public void ChangedCVCCCurrentIsWrittenAndReadBack()
+        {
+            using (StandIn standIn = new StandIn(37))
+            using (PanelHost host = new PanelHost(standIn))
+            {
+                host.ReadAll();
+                TextBox current = host.Control<TextBox>("txtCVCCOoutputCurrent");
+                Assert.Equal("1000", Ui.Run(() => current.Text));
+                Ui.Run(() => current.Text = "1200");
+                host.WriteAll();
+                Assert.Equal("PASS", host.Result);
+                Ui.Run(() => current.Text = "");
+                host.ReadAll();
+                Assert.Equal("1200", Ui.Run(() => current.Text));
+            }
+        }
+
+        [Fact]
+        public void OutOfRangeCurrentIsRefusedAndNothingIsWritten()
+        {
+            using (StandIn standIn = new StandIn(21))
+            using (PanelHost host = new PanelHost(standIn))
+            {
+                host.ReadAll();
+                Ui.Messages.Clear();
+                Ui.Run(() => host.Control<TextBox>("txtLbrCurrentLevel1").Text = "1501");
+                host.WriteAll();
+                Assert.Contains("Level 1 Current Value Wrong", Ui.Messages);
+                Assert.Null(host.Result);
+                Assert.DoesNotContain("RX 68 10", standIn.SimulatorLog);
+            }
+        }
+    }
+}
