@@ -247,10 +247,10 @@ namespace SolteVio
             try
             {
                 // The form stays disabled until InitComCallback re-enables it.
+                this.Enabled = false;
                 Action ac = new Action(InitCom);
                 ac.BeginInvoke(new AsyncCallback(InitComCallback), null);
                 Application.DoEvents();
-                this.Enabled = false;
             }
             catch (Exception es)
             {

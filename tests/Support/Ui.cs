@@ -16,6 +16,7 @@ namespace Tests.Support
         private static readonly Form host = StartHost();
         public static readonly List<string> Messages = new List<string>();
         private static readonly List<KeyValuePair<Type, Action<Form>>> formHandlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static Exception formHandlerError;
 
         /// <summary>Runs once, on the UI thread, when a form of type T is next open (a dialog).</summary>
         public static void OnForm<T>(Action<T> handler) where T : Form
@@ -31,6 +32,8 @@ namespace Tests.Support
             {
                 try { action(); }
                 catch (Exception ex) { error = ex; }
+                error = error ?? formHandlerError;
+                formHandlerError = null;
             }));
             if (error != null)
                 throw new Exception("UI action failed", error);
@@ -115,7 +118,13 @@ namespace Tests.Support
                         formHandlers.RemoveAt(i);
                     }
                 }
-                handler?.Invoke(form);
+                try { handler?.Invoke(form); }
+                catch (Exception ex)
+                {
+                    // A failed check in a dialog closes the dialog and fails the Run that opened it.
+                    formHandlerError = ex;
+                    form.Close();
+                }
             }
         }
 
