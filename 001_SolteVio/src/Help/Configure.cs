@@ -3058,7 +3058,7 @@ namespace SolteVio.Help
         /// <summary>
         /// Opens a product file. Full-control access for "Everyone" is added to the file first. Any
         /// failure there, such as a missing file or no right to change its ACL, is rethrown as an
-        /// ArgumentException before loading is tried.
+        /// ArgumentException before loading is tried; a platform without file ACLs skips the step.
         /// </summary>
         private XmlDocument OpenXML(string filePath)
         {
@@ -3066,6 +3066,9 @@ namespace SolteVio.Help
             try
             {
                 AddAccessRult(filePath);
+            }
+            catch (PlatformNotSupportedException)
+            {
             }
             catch (Exception e)
             {
