@@ -1420,7 +1420,7 @@ namespace SolteVio.Help
                             // those attributes are absent.
                             if (uartProtocolParameter.ChannleNumber == 4)
                             {
-                                uartProtocolParameter.DimmingMode = Convert.ToByte(GetNodeAttributeValue(config_ParameterNode, "DmxMode"));
+                                uartProtocolParameter.DmxMode = Convert.ToByte(GetNodeAttributeValue(config_ParameterNode, "DmxMode"));
                                 uartProtocolParameter.DmxStartAddress = Convert.ToUInt16(GetNodeAttributeValue(config_ParameterNode, "DmxStartAddress"));
                                 uartProtocolParameter.DmxDeviceLabel = Convert.ToString(GetNodeAttributeValue(config_ParameterNode, "DmxDeviceLable"));
                             }
