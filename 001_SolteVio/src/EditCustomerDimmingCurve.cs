@@ -167,14 +167,13 @@ namespace SolteVio
 			try
 			{
 				OpenFileDialog dialog = new OpenFileDialog();
-				dialog.Filter = "Excel (*.xls)|*.xls";
+				dialog.Filter = "Excel (*.xls;*.xlsx)|*.xls;*.xlsx";
 				if (dialog.ShowDialog() == DialogResult.OK)
 				{
 					string fileName = dialog.FileName;
 					FileStream fileStream = System.IO.File.Open(fileName, FileMode.Open);
 					NPOI.SS.UserModel.IWorkbook workbook = null;
-					// The extension check picks the NPOI workbook type. Here the dialog filter
-					// only offers .xls files.
+					// The extension check picks the NPOI workbook type.
 					if (fileName.IndexOf(".xlsx") > 0)
 					{
 						workbook = new NPOI.XSSF.UserModel.XSSFWorkbook(fileStream);
@@ -358,14 +357,15 @@ namespace SolteVio
 			try
 			{
 				SaveFileDialog saveFileDialog = new SaveFileDialog();
-				saveFileDialog.Filter = "Excel(*.xls)|*.xls";
+				saveFileDialog.Filter = "Excel(*.xls)|*.xls|Excel(*.xlsx)|*.xlsx";
 				if (saveFileDialog.ShowDialog() == DialogResult.OK)
 				{
 					string fileName = saveFileDialog.FileName;
-					// The bundled template is copied over the chosen file first, and cells are
-					// then filled into its existing rows. GetRow(i + 1) assumes the template
-					// already has a row for every curve point below the header.
-					System.IO.File.Copy(this.exelDimmingCurveFilePath, fileName, true);
+					// The bundled template of the chosen file's type (.xls or .xlsx) is copied over
+					// the chosen file first, and cells are then filled into its existing rows.
+					// GetRow(i + 1) assumes the template already has a row for every curve point
+					// below the header.
+					System.IO.File.Copy(Path.ChangeExtension(this.exelDimmingCurveFilePath, Path.GetExtension(fileName)), fileName, true);
 					using (FileStream fileStream = System.IO.File.Open(fileName, FileMode.Open))
 					{
 						NPOI.SS.UserModel.IWorkbook workbook = null;
