@@ -258,6 +258,8 @@ namespace SolteVio
             // from staying on the new columns.
             dgvCustomerDimmingCurve.Columns.Clear();
             dgvCustomerDimmingCurve.DataSource = uartProtocolParameter.CustomerDimmingCurve;
+            // Mono makes the columns of a bound List<T> read-only; the curve is edited here.
+            foreach (DataGridViewColumn column in dgvCustomerDimmingCurve.Columns) { column.ReadOnly = false; }
             // The same series and channel mapping as btnExport_Click decides the headers, so the
             // exported header text matches the template chosen there.
             switch (uartProtocolParameter.LedSeries)
