@@ -95,9 +95,10 @@ namespace SolteVio
 			}
 			finally
 			{
+				// DialogResult ends ShowDialog; Mono drops a Close that comes while this editor is still active.
 				base.Invoke(new Action(() =>
 				{
-					form.Close();
+					form.DialogResult = DialogResult.OK;
 				}));
 			}
 		}

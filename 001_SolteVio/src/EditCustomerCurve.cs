@@ -414,9 +414,10 @@ namespace SolteVio
                 ProgressForm progress = (ProgressForm)ir.AsyncState;
                 if (progress != null)
                 {
+                    // DialogResult ends ShowDialog; Mono drops a Close that comes while this editor is still active.
                     this.Invoke(new Action<Form>((frm) =>
                     {
-                        if (frm != null) { frm.Close(); }
+                        if (frm != null) { frm.DialogResult = DialogResult.OK; }
                     }), progress);
                 }
             }

@@ -235,11 +235,12 @@ namespace SolteVio
 				ProgressForm form2 = (ProgressForm)ir.AsyncState;
 				if (form2 != null)
 				{
+					// DialogResult ends ShowDialog; Mono drops a Close that comes while this editor is still active.
 					base.Invoke(new Action<Form>(delegate(Form frm)
 					{
 						if (frm != null)
 						{
-							frm.Close();
+							frm.DialogResult = DialogResult.OK;
 						}
 					}), form2);
 				}
