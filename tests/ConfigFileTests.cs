@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using Model;
@@ -79,8 +78,7 @@ namespace Tests
         {
             using (StandIn standIn = new StandIn(series))
             {
-                ProtocolFrameImplement frame = new ProtocolFrameImplement(new SerialPort(standIn.PcPort, 19200));
-                frame.protocolPhyLayerStatusHandle = (port, status) => { };
+                ProtocolFrameImplement frame = standIn.ConnectFrame();
                 UartProtocolParameter p = new UartProtocolParameter { PartNumber = "PN-7", PrintEnableStatus = true, ComandList = new List<FrameInformation>() };
                 new UartProtocolImplement(frame).InitUartProtocolParameter(p);
                 frame.Disconnect(null);

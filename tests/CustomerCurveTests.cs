@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using Model;
@@ -21,12 +20,10 @@ namespace Tests
         {
             using (StandIn standIn = new StandIn(series))
             {
-                ProtocolFrameImplement frame = new ProtocolFrameImplement(null);
-                frame.protocolPhyLayerStatusHandle = (handle, status) => { };
-                SerialPort port = new SerialPort(standIn.PcPort, 19200);
-                Assert.True(frame.Connect(port));
+                ProtocolFrameImplement frame = standIn.ConnectFrame();
+                Assert.True(frame.CheckConnect(null));
                 try { body(new UartProtocolImplement(frame)); }
-                finally { frame.Disconnect(port); }
+                finally { frame.Disconnect(null); }
             }
         }
 

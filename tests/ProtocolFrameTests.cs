@@ -165,13 +165,12 @@ namespace Tests
         {
             private readonly StandIn standIn = new StandIn();
             private readonly SerialPort device;
-            public readonly ProtocolFrameImplement Frame = new ProtocolFrameImplement(null);
+            public readonly ProtocolFrameImplement Frame;
 
             public Link()
             {
                 device = standIn.OpenDevicePort();
-                Frame.protocolPhyLayerStatusHandle = (h, s) => { };
-                Frame.Connect(new SerialPort(standIn.PcPort, 19200));
+                Frame = standIn.ConnectFrame();
             }
 
             /// <summary>

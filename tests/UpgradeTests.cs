@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
 using Model;
 using SolteVio;
@@ -23,9 +22,7 @@ namespace Tests
             File.WriteAllBytes(file, bin);
             using (StandIn standIn = new StandIn(21))
             {
-                ProtocolFrameImplement frame = new ProtocolFrameImplement(null);
-                frame.protocolPhyLayerStatusHandle = (handle, status) => { };
-                frame.Connect(new SerialPort(standIn.PcPort, 19200));
+                ProtocolFrameImplement frame = standIn.ConnectFrame();
                 List<bool> locks = new List<bool>();
                 UpgradeForm form = Ui.Run(() => new UpgradeForm(new FirmwareUpgradeImplement(frame), 0, locks.Add));
                 Ui.Run(() =>

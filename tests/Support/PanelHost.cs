@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 using Model;
 using SolteVio;
@@ -13,7 +12,7 @@ namespace Tests.Support
     /// </summary>
     public sealed class PanelHost : IDisposable
     {
-        public readonly ProtocolFrameImplement Frame = new ProtocolFrameImplement(null);
+        public readonly ProtocolFrameImplement Frame;
         public readonly UartProtocolImplement Uart;
         public VoltageDimmingPanel Panel;
         public string Status, FirmwareVersion, Result;
@@ -21,8 +20,7 @@ namespace Tests.Support
 
         public PanelHost(StandIn standIn)
         {
-            Frame.protocolPhyLayerStatusHandle = (handle, status) => { };
-            Frame.Connect(new SerialPort(standIn.PcPort, 19200));
+            Frame = standIn.ConnectFrame();
             Uart = new UartProtocolImplement(Frame);
             Ui.Run(() =>
             {

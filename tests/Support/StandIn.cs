@@ -48,6 +48,15 @@ namespace Tests.Support
             sim = null;
         }
 
+        /// <summary>The library's frame layer on the program's end, joined as MainForm joins it.</summary>
+        public Model.ProtocolFrameImplement ConnectFrame()
+        {
+            Model.ProtocolFrameImplement frame = new Model.ProtocolFrameImplement(null);
+            frame.protocolPhyLayerStatusHandle = (handle, status) => { };
+            frame.Connect(new SerialPort(PcPort, 19200));
+            return frame;
+        }
+
         public SerialPort OpenDevicePort()
         {
             SerialPort port = new SerialPort(DevicePort, 19200);
