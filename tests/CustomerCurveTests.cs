@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Model;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using SolteVio;
 using Tests.Support;
 using Xunit;
@@ -49,6 +53,58 @@ namespace Tests
                 Assert.Equal("4321", again.CustomerDimmingCurve[0].GetChannelValue(1));
                 Assert.Equal("7", again.CustomerDimmingCurve[499].GetChannelValue(channels));
                 Assert.Equal("40", again.CustomerDimmingCurve[1].GetChannelValue(1));
+            });
+        }
+
+        /// <summary>
+        /// The Winline editor reads the curve, exports it into the series' Excel template and loads
+        /// the file back over changed points (ExcelHelp through OleDb).
+        /// </summary>
+        [Theory]
+        [InlineData(1, 2, new[] { "LightCurve", "CCTCurve" })]
+        [InlineData(4, 4, new[] { "Curve1", "Curve2", "Curve3", "Curve4" })]
+        public void EditCustomerCurveExportsAndLoadsTheCurve(int series, int channels, string[] header)
+        {
+            WithDevice(series, uart =>
+            {
+                UartProtocolParameter parameter = new UartProtocolParameter { LedSeries = (byte)series, ChannleNumber = (byte)channels };
+                EditCustomerCurve editor = Ui.Run(() => new EditCustomerCurve(uart, table => { }, parameter));
+                // The templates are found beside the exe; under the test host they are in the source tree.
+                typeof(EditCustomerCurve).GetField("exelDimmingCurveFilePath", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(editor, Path.Combine(StandIn.Root, "001_SolteVio", "Excel", "template_"));
+                string file = Path.Combine(Path.GetTempPath(), "curve-" + Guid.NewGuid().ToString("N") + ".xls");
+                lock (Ui.Messages)
+                    Ui.Messages.Clear();
+                try
+                {
+                    Ui.Run(() => { editor.Show(); Ui.Call(editor, "btnRead_Click", null, EventArgs.Empty); });
+                    Ui.OnFileDialog(file);
+                    Ui.Run(() => Ui.Call(editor, "btnExport_Click", null, EventArgs.Empty));
+                    Assert.Empty(Ui.Messages);
+
+                    using (FileStream stream = File.OpenRead(file))
+                    {
+                        ISheet sheet = new HSSFWorkbook(stream).GetSheet("Sheet1");
+                        Assert.Equal(500, sheet.LastRowNum);
+                        Assert.Equal(header, sheet.GetRow(0).Cells.Select(cell => cell.StringCellValue));
+                        for (int ch = 1; ch <= channels; ch++)
+                            Assert.Equal(Enumerable.Range(1, 500).Select(i => (i * 20).ToString()), Enumerable.Range(1, 500).Select(r => sheet.GetRow(r).GetCell(ch - 1).StringCellValue));
+                    }
+
+                    parameter.CustomerDimmingCurve[0].SetChannelValue(1, "4321");
+                    parameter.CustomerDimmingCurve[499].SetChannelValue(channels, "7");
+                    Ui.OnFileDialog(file);
+                    Ui.Run(() => Ui.Call(editor, "btnLoad_Click", null, EventArgs.Empty));
+                    Assert.Empty(Ui.Messages);
+                    for (int ch = 1; ch <= channels; ch++)
+                        Assert.Equal(Enumerable.Range(1, 500).Select(i => (i * 20).ToString()), parameter.CustomerDimmingCurve.Select(p => p.GetChannelValue(ch)));
+                    Assert.Equal("20", Ui.Run(() => Ui.Get<DataGridView>(editor, "dgvCustomerDimmingCurve").Rows[0].Cells[0].Value));
+                }
+                finally
+                {
+                    Ui.Run(() => editor.Close());
+                    File.Delete(file);
+                }
             });
         }
 

@@ -46,6 +46,18 @@ namespace Tests.Support
             return result;
         }
 
+        /// <summary>Answers the next open or save file dialog with path, typed and confirmed as a user would.</summary>
+        public static void OnFileDialog(string path)
+        {
+            lock (formHandlers)
+                formHandlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), form =>
+                {
+                    CommonDialog dialog = Get<CommonDialog>(form, "owner");
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }));
+        }
+
         /// <summary>A private field of a form or control, such as a designer control.</summary>
         public static T Get<T>(object owner, string name)
         {
