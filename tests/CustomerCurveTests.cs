@@ -20,9 +20,9 @@ namespace Tests
     public class CustomerCurveTests
     {
         /// <summary>Runs body with a UartProtocolImplement on the stand-in's port for series.</summary>
-        private static void WithDevice(int series, Action<UartProtocolImplement> body)
+        private static void WithDevice(int series, Action<UartProtocolImplement> body, int driverType = 0)
         {
-            using (StandIn standIn = new StandIn(series))
+            using (StandIn standIn = new StandIn(series, null, driverType))
             {
                 ProtocolFrameImplement frame = standIn.ConnectFrame();
                 Assert.True(frame.CheckConnect(null));
@@ -129,6 +129,29 @@ namespace Tests
                 Assert.Equal(parameter.DMXCustomerCurveData, again.DMXCustomerCurveData);
                 Assert.Equal(15, again.DMXCustomerCurveData[0]);
             });
+        }
+
+        [Fact]
+        public void G2CurveIsReadWrittenAndReadBack()
+        {
+            WithDevice(33, uart =>
+            {
+                UartProtocolParameter parameter = new UartProtocolParameter { LedSeries = Common.G2_SERIES, DriverTypeInfo = Common.G2_SERIES_DC_DC_DIM_1CH };
+                uart.ReadLBRDimmingCurve(parameter);
+                uart.ReadAllCustomerCurveParameter(parameter);
+                Assert.Equal(4095, parameter.G2CustomerCurveMaxValue);
+                Assert.Equal(Enumerable.Range(1, 100).Select(i => (ushort)(i * 4095 / 100)), parameter.G2CustomerCurveData);
+
+                parameter.G2CustomerCurveData[0] = 15;
+                parameter.G2CustomerCurveData[99] = 4000;
+                uart.WriteAllCustomerCurveParameter(parameter);
+
+                UartProtocolParameter again = new UartProtocolParameter { LedSeries = Common.G2_SERIES, DriverTypeInfo = Common.G2_SERIES_DC_DC_DIM_1CH };
+                uart.ReadLBRDimmingCurve(again);
+                uart.ReadAllCustomerCurveParameter(again);
+                Assert.Equal(parameter.G2CustomerCurveData, again.G2CustomerCurveData);
+                Assert.Equal(4000, again.G2CustomerCurveData[99]);
+            }, 4);
         }
 
         [Fact]

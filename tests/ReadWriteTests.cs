@@ -6,19 +6,21 @@ namespace Tests
 {
     public class ReadWriteTests
     {
-        public static TheoryData<int> Series()
+        /// <summary>Every profile of the stand-in: each series, and driver type 4 of G2 (33).</summary>
+        public static TheoryData<int, int> Series()
         {
-            TheoryData<int> data = new TheoryData<int>();
+            TheoryData<int, int> data = new TheoryData<int, int>();
             foreach (int series in new[] { 1, 3, 4, 6, 7, 8, 10, 16, 17, 18, 19, 20, 21, 23, 24, 25, 26, 27, 28, 33, 34, 35, 36, 37 })
-                data.Add(series);
+                data.Add(series, 0);
+            data.Add(33, 4);
             return data;
         }
 
         [Theory]
         [MemberData(nameof(Series))]
-        public void ReadAllThenWriteAllPassesForEverySeries(int series)
+        public void ReadAllThenWriteAllPassesForEverySeries(int series, int driverType)
         {
-            using (StandIn standIn = new StandIn(series))
+            using (StandIn standIn = new StandIn(series, null, driverType))
             using (PanelHost host = new PanelHost(standIn))
             {
                 host.ReadAll();

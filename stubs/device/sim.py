@@ -9,7 +9,8 @@
 #   - the text line link of a digital multimeter: a line not starting with 0x68 gets one line
 #     back with the profile's "dmm" reading (default 0.1234).
 # Command line:
-#   python3 sim.py --tty PATH --series N [--image-out FILE]
+#   python3 sim.py --tty PATH --series N [--driver-type T] [--image-out FILE]
+# (profiles/<N>-<T>.json with a driver type, else profiles/<N>.json)
 # where PATH is one end of: socat -d -d pty,raw,echo=0,link=/tmp/x/ttyDEV pty,raw,echo=0,link=/tmp/x/ttyPC
 # The upgrade image (64-byte header + all data frames) is written to FILE on 0x0852. The
 # Model only reads the frame size (bytes 14-15) from the header; nothing there gives the
@@ -207,12 +208,14 @@ def main():
     ap = argparse.ArgumentParser(description="Stand-in programmer + LED driver on a pty")
     ap.add_argument("--tty", required=True, help="device end of the socat pty pair")
     ap.add_argument("--series", required=True, type=int, help="LED series number (decimal), e.g. 21")
+    ap.add_argument("--driver-type", type=int, help="driver type of a second profile of the series, e.g. 4")
     ap.add_argument("--image-out", default="upgrade-image.bin", help="file for the received upgrade image")
     args = ap.parse_args()
 
-    path = os.path.join(HERE, "profiles", "%d.json" % args.series)
+    name = "%d-%d" % (args.series, args.driver_type) if args.driver_type else "%d" % args.series
+    path = os.path.join(HERE, "profiles", name + ".json")
     if not os.path.exists(path):
-        ap.error("no profile for series %d (%s)" % (args.series, path))
+        ap.error("no profile %s (%s)" % (name, path))
     with open(path) as f:
         device = Device(json.load(f), args.image_out)
 
@@ -221,7 +224,7 @@ def main():
     attrs = termios.tcgetattr(fd)
     attrs[3] &= ~(termios.ECHO | termios.ECHONL)
     termios.tcsetattr(fd, termios.TCSANOW, attrs)
-    log("-- series %d on %s" % (args.series, args.tty))
+    log("-- profile %s on %s" % (name, args.tty))
 
     buf = bytearray()
     try:

@@ -8,8 +8,9 @@ namespace Tests.Support
 {
     /// <summary>
     /// A pty pair made by socat: the program's end (PcPort) and the device's end (DevicePort).
-    /// With a series, stubs/device/sim.py answers on the device's end; without one, the test plays
-    /// the device itself through OpenDevicePort().
+    /// With a series, stubs/device/sim.py answers on the device's end (from the series' profile, or
+    /// its driver type's where one is given); without one, the test plays the device itself through
+    /// OpenDevicePort().
     /// </summary>
     public sealed class StandIn : IDisposable
     {
@@ -18,7 +19,7 @@ namespace Tests.Support
         private readonly Process socat;
         private Process sim;
 
-        public StandIn(int? series = null, string pcLink = null)
+        public StandIn(int? series = null, string pcLink = null, int driverType = 0)
         {
             Directory.CreateDirectory(Dir);
             PcPort = pcLink ?? Path.Combine(Dir, "ttyPC");
@@ -26,7 +27,7 @@ namespace Tests.Support
             for (int i = 0; i < 50 && !(File.Exists(DevicePort) && File.Exists(PcPort)); i++)
                 Thread.Sleep(100);
             if (series != null)
-                StartSimulator(series.Value);
+                StartSimulator(series.Value, driverType);
         }
 
         public string PcPort { get; }
@@ -34,9 +35,10 @@ namespace Tests.Support
         public string ImagePath => Path.Combine(Dir, "upgrade-image.bin");
         public string SimulatorLog => File.ReadAllText(Path.Combine(Dir, "sim.log"));
 
-        public void StartSimulator(int series)
+        public void StartSimulator(int series, int driverType = 0)
         {
-            sim = Start("bash", $"-c \"exec python3 '{Root}/stubs/device/sim.py' --tty '{DevicePort}' --series {series} --image-out '{ImagePath}' 2>'{Dir}/sim.log'\"");
+            string profile = driverType > 0 ? $"--series {series} --driver-type {driverType}" : $"--series {series}";
+            sim = Start("bash", $"-c \"exec python3 '{Root}/stubs/device/sim.py' --tty '{DevicePort}' {profile} --image-out '{ImagePath}' 2>'{Dir}/sim.log'\"");
             for (int i = 0; i < 50 && !File.Exists(Path.Combine(Dir, "sim.log")); i++)
                 Thread.Sleep(100);
             Thread.Sleep(300);
