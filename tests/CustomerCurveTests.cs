@@ -73,6 +73,7 @@ namespace Tests
                 typeof(EditCustomerCurve).GetField("exelDimmingCurveFilePath", BindingFlags.Instance | BindingFlags.NonPublic)
                     .SetValue(editor, Path.Combine(StandIn.Root, "001_SolteVio", "Excel", "template_"));
                 string file = Path.Combine(Path.GetTempPath(), "curve-" + Guid.NewGuid().ToString("N") + ".xls");
+                List<string> curve = Enumerable.Range(1, 500).Select(i => (i * 20).ToString()).ToList();  // the stand-in's curve
                 lock (Ui.Messages)
                     Ui.Messages.Clear();
                 try
@@ -88,7 +89,7 @@ namespace Tests
                         Assert.Equal(500, sheet.LastRowNum);
                         Assert.Equal(header, sheet.GetRow(0).Cells.Select(cell => cell.StringCellValue));
                         for (int ch = 1; ch <= channels; ch++)
-                            Assert.Equal(Enumerable.Range(1, 500).Select(i => (i * 20).ToString()), Enumerable.Range(1, 500).Select(r => sheet.GetRow(r).GetCell(ch - 1).StringCellValue));
+                            Assert.Equal(curve, Enumerable.Range(1, 500).Select(r => sheet.GetRow(r).GetCell(ch - 1).StringCellValue));
                     }
 
                     parameter.CustomerDimmingCurve[0].SetChannelValue(1, "4321");
@@ -97,7 +98,7 @@ namespace Tests
                     Ui.Run(() => Ui.Call(editor, "btnLoad_Click", null, EventArgs.Empty));
                     Assert.Empty(Ui.Messages);
                     for (int ch = 1; ch <= channels; ch++)
-                        Assert.Equal(Enumerable.Range(1, 500).Select(i => (i * 20).ToString()), parameter.CustomerDimmingCurve.Select(p => p.GetChannelValue(ch)));
+                        Assert.Equal(curve, parameter.CustomerDimmingCurve.Select(p => p.GetChannelValue(ch)));
                     Assert.Equal("20", Ui.Run(() => Ui.Get<DataGridView>(editor, "dgvCustomerDimmingCurve").Rows[0].Cells[0].Value));
                 }
                 finally
