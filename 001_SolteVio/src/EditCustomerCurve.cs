@@ -425,8 +425,16 @@ namespace SolteVio
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!CheckCurveData(uartProtocolParameter.CustomerDimmingCurve))
+            try
             {
+                if (!CheckCurveData(uartProtocolParameter.CustomerDimmingCurve))
+                {
+                    return;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
                 return;
             }
             ProgressForm progress = new ProgressForm("Write Customer Dimming Curve Parameters");
