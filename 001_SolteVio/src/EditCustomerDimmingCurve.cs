@@ -325,7 +325,7 @@ namespace SolteVio
 			// Values are copied into the parameter's curve array only after every row has passed
 			// the range check, so a failed check leaves the array unchanged. Extra grid rows or
 			// array slots beyond the shorter length are skipped.
-			for (int j = 0; j < array.Length && j < array2.Length; j++)
+			for (int j = 0; array != null && j < array.Length && j < array2.Length; j++)
 			{
 				array[j] = array2[j];
 			}
