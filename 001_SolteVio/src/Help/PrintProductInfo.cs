@@ -1185,7 +1185,10 @@ namespace SolteVio.Help
             {
                 // Runs even when CreatePrinterConnection or Open threw, so printConnection may be
                 // null here or may still hold a connection from an earlier call.
-                printConnection.Close();
+                if (printConnection != null)
+                {
+                    printConnection.Close();
+                }
             }
         }
     }
