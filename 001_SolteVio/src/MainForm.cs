@@ -28,6 +28,7 @@ namespace SolteVio
         private byte programmerType = 0;
         private bool programmerConnectStatus = false;
         private bool upgradeCommunicationLockFlag = false;
+        private volatile bool programmerCheckRunning = false;
 
         public MainForm()
         {
@@ -177,6 +178,10 @@ namespace SolteVio
                 }));
             }
             catch (Exception) { }
+            finally
+            {
+                programmerCheckRunning = false;
+            }
         }
 
         private delegate bool CheckProgrammerPortDelegate();
@@ -629,8 +634,7 @@ namespace SolteVio
         /// <summary>
         /// Only programmerType 1 is polled. For any other type the timer stops itself here. The
         /// first tick fires after 500 ms (set in LoadParameter), and later ticks fire every 2000
-        /// ms. A new BeginInvoke is started on every tick even if the previous probe is still
-        /// running.
+        /// ms. A tick is skipped while the previous probe is still running.
         /// </summary>
         private void timCheckProgrammer_Tick(object sender, EventArgs e)
         {
@@ -639,6 +643,9 @@ namespace SolteVio
                 if (programmerType == 1)
                 {
                     timCheckProgrammer.Interval = 2000;
+                    if (programmerCheckRunning)
+                        return;
+                    programmerCheckRunning = true;
                     CheckProgrammerPortDelegate cpp = new CheckProgrammerPortDelegate(CheckProgramerPort);
                     cpp.BeginInvoke(new AsyncCallback(CheckProgrammerPortCallback), null);
                     Application.DoEvents();
