@@ -455,6 +455,7 @@ namespace SolteVio
 						if (tlpG2TablePanel.Controls.Contains(grbG2DeviceInfo2) || tlpG2TablePanel.Controls.Contains(grbG2TemperatureProtectionInfo)
 							|| tlpG2TablePanel.Controls.Contains(grbG2ConstantLumenInfo) || tlpG2TablePanel.Controls.Contains(grbG2VoltageInfo))
 						{
+							tlpG2TablePanel.Controls.Remove(grbG2CCTRatioLevel);
 							tlpG2TablePanel.Controls.Remove(grbG2DeviceInfo2);
 							tlpG2TablePanel.Controls.Remove(grbG2TemperatureProtectionInfo);
 							tlpG2TablePanel.Controls.Remove(grbG2ConstantLumenInfo);
