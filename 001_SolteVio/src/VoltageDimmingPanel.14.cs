@@ -645,7 +645,7 @@ namespace SolteVio
             // CCT information is disabled for the first BLX mode.
             if (uartProtocolParameter.LedSeries == 25)
             {
-                if (cmbLBRDimmingMode.Text == uartProtocolParameter.LBRSelderelDimmingModeList[0])
+                if (cmbEVVANEXDimmingMode.Text == uartProtocolParameter.LBRSelderelDimmingModeList[0])
                 {
                     cmbBLXCCTFadeTime.Enabled = false;
                 }
