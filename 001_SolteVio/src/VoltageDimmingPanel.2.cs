@@ -213,19 +213,19 @@ namespace SolteVio
                 {
                     uartProtocolParameter.DimmingMode = uartProtocolParameter.DimmingModeValueList[0];
                     uartProtocolParameter.DmxMappingValue &= 0xFF00;
-                    uartProtocolParameter.DmxMappingValue |= 0xFF12;
+                    uartProtocolParameter.DmxMappingValue |= 0x0012;
                 }
                 else
                 {
                     if (cmbDimmingMode.Text == uartProtocolParameter.DimmingModeList[1])
                     {
                         uartProtocolParameter.DmxMappingValue &= 0xFF00;
-                        uartProtocolParameter.DmxMappingValue |= 0xFF12;
+                        uartProtocolParameter.DmxMappingValue |= 0x0012;
                     }
                     else
                     {
                         uartProtocolParameter.DmxMappingValue &= 0xFF00;
-                        uartProtocolParameter.DmxMappingValue |= 0xFF11;
+                        uartProtocolParameter.DmxMappingValue |= 0x0011;
                     }
                     uartProtocolParameter.DimmingMode = uartProtocolParameter.DimmingModeValueList[1];
                 }
