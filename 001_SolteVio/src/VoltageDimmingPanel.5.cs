@@ -148,7 +148,7 @@ namespace SolteVio
         /// <param name="PushQueue"></param>
         private void PushDMXDimmingCurve(Queue<Action<UartProtocolParameter>> PushQueue)
         {
-            if (!cmbDimmingCurve.Visible)
+            if (!cmbDMXDimmingCurve.Visible)
                 return;
             if (cmbDMXDimmingCurve.SelectedIndex < uartProtocolParameter.DimmingCurveList.Length)
                 uartProtocolParameter.DMXDimmingCurve = (byte)cmbDMXDimmingCurve.SelectedIndex;
