@@ -398,6 +398,7 @@ namespace SolteVio
                 // series 0x21 and above.
                 if ((uartProtocolParameter.ChannleNumber != tempParameter.ChannleNumber) || (uartProtocolParameter.MaxPower != tempParameter.MaxPower) || (uartProtocolParameter.LedSeries != tempParameter.LedSeries) || ((uartProtocolParameter.LedSeries >= 0x21)&& (uartProtocolParameter.DriverTypeInfo != tempParameter.DriverTypeInfo)) || (uartProtocolParameter.MaxSetCurrent != tempParameter.MaxSetCurrent || uartProtocolParameter.MinSetCurrent != tempParameter.MinSetCurrent))
                 {
+                    SetCommunicationLockFlag(false);
                     updateResultMessageFunc("Target Driver Information Error", Color.Red, 40, true);
                     updateStatusFunc("Target Driver Information Error", Color.Red);
                     throw new ArgumentException("Target Driver Information Error");
