@@ -615,14 +615,21 @@ namespace Model
                     Array.Copy(temp, 0, receiveFrame, 0, temp.Length);
 
                     receiveFrame[receiveOffset++] = data;
-                    a2BReceiveState = A2BReceiveState.ReceiveContent;
+                    if (receiveLength - 2 == receiveOffset)
+                    {
+                        checkSumValue = CheckSum(receiveFrame);
+                        a2BReceiveState = A2BReceiveState.ReceiveCS;
+                    }
+                    else
+                    {
+                        a2BReceiveState = A2BReceiveState.ReceiveContent;
+                    }
                     break;
 
                 case A2BReceiveState.ReceiveContent:                        // 获取到报文数据状态
                     receiveFrame[receiveOffset++] = data;
-                    // With a data length of zero this position has already been passed after the
-                    // length byte, so the checksum state is never reached. Later bytes then
-                    // overrun the buffer.
+                    // With a data length of zero the length byte state moves straight to the
+                    // checksum state, so this state only sees content bytes.
                     if (receiveLength - 2 == receiveOffset)
                     {
                         checkSumValue = CheckSum(receiveFrame);
