@@ -65,10 +65,12 @@ namespace Model
                     comPort.DiscardInBuffer();
                     comPort.DiscardOutBuffer();
                     comPort.ReadTimeout = MINIMUM_TIMEOUT;
-                    // Invoked without a null check. With no handler, Connect reports failure and
-                    // returns false, even though the port is left open.
-                    protocolPhyLayerStatusHandle(comPort,
-                        PhyLayerStatus.Connect);
+                    // Invoked only when a handler is registered.
+                    if (protocolPhyLayerStatusHandle != null)
+                    {
+                        protocolPhyLayerStatusHandle(comPort,
+                            PhyLayerStatus.Connect);
+                    }
                 }
                 catch (Exception)
                 {
@@ -125,11 +127,12 @@ namespace Model
                 // excludes the newline text.
                 str = comPort.ReadLine();
                 // A line holding only a lone CR or LF is not returned here. It falls through to
-                // the log and is then returned anyway.
+                // the log and an empty string is returned instead.
                 if (!stringComparer.Equals("\r", str) && !stringComparer.Equals("\n", str))
                 {
                     return str;
                 }
+                str = "";
 
             }
             catch (TimeoutException)
