@@ -390,11 +390,12 @@ namespace Model
                     comPort.DiscardInBuffer();
                     comPort.DiscardOutBuffer();
                     comPort.ReadTimeout = MINIMUM_TIMEOUT;
-                    // Called without a null check. If no handler is set, this throws into the
-                    // catch below, which reports Disconnect and returns false although the port is
-                    // open.
-                    protocolPhyLayerStatusHandle(comPort,
-                        PhyLayerStatus.Connect);
+                    // Invoked only when a handler is registered.
+                    if (protocolPhyLayerStatusHandle != null)
+                    {
+                        protocolPhyLayerStatusHandle(comPort,
+                            PhyLayerStatus.Connect);
+                    }
                 }
                 catch (Exception)
                 {
@@ -420,7 +421,7 @@ namespace Model
             {
                 comPort.Close();
                 comPort.Dispose();
-                // Same unchecked call. With no handler it throws and the catch skips the
+                // Called without a null check. With no handler it throws and the catch skips the
                 // notification, while the port stays closed.
                 protocolPhyLayerStatusHandle(comPort,
                     PhyLayerStatus.Disconnect);
