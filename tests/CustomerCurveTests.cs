@@ -201,15 +201,18 @@ namespace Tests
 
         private static UartProtocolImplement Unconnected() => new UartProtocolImplement(new ProtocolFrameImplement(null));
 
-        [Fact]
-        public void EditCustomerCurveRefusesALevelOverTheMaximum()
+        /// <summary>A level over the maximum is refused; one that is no level at all is refused with its error.</summary>
+        [Theory]
+        [InlineData("10001", "The curve data out of range (0-10000)")]
+        [InlineData("-1", "Value was either too large or too small for a UInt16.")]
+        public void EditCustomerCurveRefusesALevelOverTheMaximum(string level, string message)
         {
             UartProtocolParameter parameter = new UartProtocolParameter { LedSeries = 1, ChannleNumber = 2 };
             parameter.CustomerDimmingCurve = Enumerable.Range(1, 500).Select(i => new CustomerDimmingCurveInfo((i * 20).ToString(), "0", null, null)).ToList();
             EditCustomerCurve editor = Ui.Run(() => new EditCustomerCurve(Unconnected(), table => { }, parameter));
 
-            Assert.Equal(new[] { "The curve data out of range (0-10000)" }, TypeAndWrite(editor, 3, 1, "10001"));
-            Assert.Equal("10001", parameter.CustomerDimmingCurve[3].GetChannelValue(2));
+            Assert.Equal(new[] { message }, TypeAndWrite(editor, 3, 1, level));
+            Assert.Equal(level, parameter.CustomerDimmingCurve[3].GetChannelValue(2));
         }
 
         [Fact]

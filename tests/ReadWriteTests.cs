@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Tests.Support;
 using Xunit;
@@ -31,21 +32,38 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void ChangedCVCCCurrentIsWrittenAndReadBack()
+        [Theory]
+        [InlineData(37, "txtCVCCOoutputCurrent", "1000", "1200")]
+        [InlineData(35, "cmbDMXDimmingCurve", "Customer", "Linear")]
+        public void ChangedFieldIsWrittenAndReadBack(int series, string field, string read, string changed)
         {
-            using (StandIn standIn = new StandIn(37))
+            using (StandIn standIn = new StandIn(series))
             using (PanelHost host = new PanelHost(standIn))
             {
                 host.ReadAll();
-                TextBox current = host.Control<TextBox>("txtCVCCOoutputCurrent");
-                Assert.Equal("1000", Ui.Run(() => current.Text));
-                Ui.Run(() => current.Text = "1200");
+                Control control = host.Control<Control>(field);
+                Assert.Equal(read, Ui.Run(() => control.Text));
+                Ui.Run(() => control.Text = changed);
                 host.WriteAll();
                 Assert.Equal("PASS", host.Result);
-                Ui.Run(() => current.Text = "");
+                Ui.Run(() => control.Text = "");
                 host.ReadAll();
-                Assert.Equal("1200", Ui.Run(() => current.Text));
+                Assert.Equal(changed, Ui.Run(() => control.Text));
+            }
+        }
+
+        [Fact]
+        public void WriteToAnotherDriverIsRefusedAndFreesTheLink()
+        {
+            using (StandIn standIn = new StandIn(21))
+            using (PanelHost host = new PanelHost(standIn))
+            {
+                host.ReadAll();
+                standIn.StopSimulator();
+                standIn.StartSimulator(23);
+                Assert.ThrowsAny<Exception>(() => host.WriteAll());
+                Assert.Equal("Target Driver Information Error", host.Result);
+                Assert.False(Ui.Run(() => host.Panel.GetCommunicationLockFlag()));
             }
         }
 
