@@ -8,10 +8,10 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 series=${1:-21}
 driver=${2:-}
-bin=$root/001_SolteVio/bin/Debug/net48
+bin=$root/SolteVio/bin/Debug/net48
 run=${SOLTEVIO_RUN:-/tmp/soltevio}
 mkdir -p "$run"
-[ -f "$bin/SolteVio.exe" ] || dotnet build "$root/001_SolteVio/SolteVio.csproj" >"$run/build.log"
+[ -f "$bin/SolteVio.exe" ] || dotnet build "$root/SolteVio/SolteVio.csproj" >"$run/build.log"
 gcc -shared -fPIC -o "$root/stubs/pty-shim/ptyshim.so" "$root/stubs/pty-shim/ptyshim.c" -ldl
 
 socat pty,raw,echo=0,link="$run/ttyDEV" pty,raw,echo=0,link="$bin/COM1" 2>"$run/socat.log" &

@@ -5,6 +5,6 @@
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 gcc -shared -fPIC -o "$root/stubs/pty-shim/ptyshim.so" "$root/stubs/pty-shim/ptyshim.c" -ldl
-dotnet build "$root/001_SolteVio/SolteVio.csproj"
+dotnet build "$root/SolteVio/SolteVio.csproj"
 export LD_PRELOAD=$root/stubs/pty-shim/ptyshim.so MONO_IOMAP=all
 xvfb-run -a -s "-screen 0 1600x1000x24" dotnet test "$root/tests/Tests.csproj" "$@"

@@ -71,7 +71,7 @@ namespace Tests
                 EditCustomerCurve editor = Ui.Run(() => new EditCustomerCurve(uart, table => { }, parameter));
                 // The templates are found beside the exe; under the test host they are in the source tree.
                 typeof(EditCustomerCurve).GetField("exelDimmingCurveFilePath", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .SetValue(editor, Path.Combine(StandIn.Root, "001_SolteVio", "Excel", "template_"));
+                    .SetValue(editor, Path.Combine(StandIn.Root, "SolteVio", "Excel", "template_"));
                 string file = Path.Combine(Path.GetTempPath(), "curve-" + Guid.NewGuid().ToString("N") + ".xls");
                 List<string> curve = Enumerable.Range(1, 500).Select(i => (i * 20).ToString()).ToList();  // the stand-in's curve
                 lock (Ui.Messages)
