@@ -95,10 +95,9 @@ namespace SolteVio
 			DataTable dataTable = new DataTable();
 			DataColumn dataColumn = new DataColumn("level");
 			dataTable.Columns.Add(dataColumn);
-			ushort[] array = parameter;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < parameter.Length; i++)
 			{
-				ushort item = array[i];
+				ushort item = parameter[i];
 				dataTable.Rows.Add(new object[]
 				{
 					item
@@ -138,9 +137,9 @@ namespace SolteVio
 			DataTable dataTable = new DataTable();
 			// Column 1 of sheet row 0 gives the column name. Every row after it supplies a value
 			// from column 1, and reading stops at the first missing row.
-			string value = dataParameterSheet.GetRow(0).GetCell(1).ToString();
-			dataTable.Columns.Add(value);
-			string value2 = string.Empty;
+			string columnName = dataParameterSheet.GetRow(0).GetCell(1).ToString();
+			dataTable.Columns.Add(columnName);
+			string level = string.Empty;
 			for (int i = 1; i < dataParameterSheet.LastRowNum + 1; i++)
 			{
 				dataTable.NewRow();
@@ -152,11 +151,11 @@ namespace SolteVio
 				// of leaving a gap.
 				if (dataParameterSheet.GetRow(i).GetCell(1) != null)
 				{
-					value2 = dataParameterSheet.GetRow(i).GetCell(1).ToString();
+					level = dataParameterSheet.GetRow(i).GetCell(1).ToString();
 				}
 				dataTable.Rows.Add(new object[]
 				{
-					value2
+					level
 				});
 			}
 			return dataTable;
@@ -214,7 +213,6 @@ namespace SolteVio
 			try
 			{
 				((Action<Model.UartProtocolParameter>)((AsyncResult)ir).AsyncDelegate).EndInvoke(ir);
-				_ = (ProgressForm)ir.AsyncState;
 				base.Invoke(new Action(() =>
 				{
 					// After a read or write, the grid is rebuilt from the parameter arrays, so the
@@ -232,8 +230,8 @@ namespace SolteVio
 			}
 			finally
 			{
-				ProgressForm form2 = (ProgressForm)ir.AsyncState;
-				if (form2 != null)
+				ProgressForm form = (ProgressForm)ir.AsyncState;
+				if (form != null)
 				{
 					// DialogResult ends ShowDialog; Mono drops a Close that comes while this editor is still active.
 					base.Invoke(new Action<Form>(delegate(Form frm)
@@ -242,12 +240,12 @@ namespace SolteVio
 						{
 							frm.DialogResult = DialogResult.OK;
 						}
-					}), form2);
+					}), form);
 				}
 			}
 		}
 
-		private void SelectConstantLumen(int row, int cells)
+		private void SelectCell(int row, int column)
 		{
 			for (int i = 0; i < this.dgvCustomerDimmingCurve.Rows.Count; i++)
 			{
@@ -255,17 +253,17 @@ namespace SolteVio
 			}
 			// Every row is deselected first, so the bad cell ends up as the only selection and
 			// becomes the current cell.
-			this.dgvCustomerDimmingCurve.Rows[row].Cells[cells].Selected = true;
-			this.dgvCustomerDimmingCurve.CurrentCell = this.dgvCustomerDimmingCurve.Rows[row].Cells[cells];
+			this.dgvCustomerDimmingCurve.Rows[row].Cells[column].Selected = true;
+			this.dgvCustomerDimmingCurve.CurrentCell = this.dgvCustomerDimmingCurve.Rows[row].Cells[column];
 		}
 
 		private bool CheckCurveData(Model.UartProtocolParameter uartProtocolParameter)
 		{
-			int num = 0;
-			ushort num2 = 0;
-			ushort num3 = 0;
-			ushort num4 = 0;
-			ushort[] array = null;
+			int level = 0;
+			ushort maxNumber = 0;
+			ushort maxValue = 0;
+			ushort minValue = 0;
+			ushort[] curveData = null;
 			byte ledSeries = uartProtocolParameter.LedSeries;
 			// Only series 33 and 35 load limits and a target array. Any other series keeps zero
 			// limits and a null array.
@@ -273,69 +271,64 @@ namespace SolteVio
 			{
 				if (ledSeries == 35)
 				{
-					num2 = uartProtocolParameter.DMXCustomerCurverMaxNumber;
-					num3 = uartProtocolParameter.DMXCustomerCurveMaxValue;
-					num4 = uartProtocolParameter.DMXCustomerCurveMinValue;
-					array = uartProtocolParameter.DMXCustomerCurveData;
+					maxNumber = uartProtocolParameter.DMXCustomerCurverMaxNumber;
+					maxValue = uartProtocolParameter.DMXCustomerCurveMaxValue;
+					minValue = uartProtocolParameter.DMXCustomerCurveMinValue;
+					curveData = uartProtocolParameter.DMXCustomerCurveData;
 				}
 			}
 			else
 			{
-				num2 = uartProtocolParameter.G2CustomerCurverMaxNumber;
-				num3 = uartProtocolParameter.G2CustomerCurveMaxValue;
-				num4 = uartProtocolParameter.G2CustomerCurveMinValue;
-				array = uartProtocolParameter.G2CustomerCurveData;
+				maxNumber = uartProtocolParameter.G2CustomerCurverMaxNumber;
+				maxValue = uartProtocolParameter.G2CustomerCurveMaxValue;
+				minValue = uartProtocolParameter.G2CustomerCurveMinValue;
+				curveData = uartProtocolParameter.G2CustomerCurveData;
 			}
 			// Row count is compared against max number + 1 because the grid keeps an extra blank
 			// new-row at the end while user row adding is enabled; only rows before it are read as
 			// curve data.
-			if (this.dgvCustomerDimmingCurve.Rows.Count != (int)(num2 + 1))
+			if (this.dgvCustomerDimmingCurve.Rows.Count != maxNumber + 1)
 			{
-				string text = "Curve data length wrong,Valid lenght 0 - ";
-				int num5 = (int)(num2 - 1);
-				MessageBox.Show(text + num5.ToString());
+				MessageBox.Show("Curve data length wrong,Valid lenght 0 - " + (maxNumber - 1).ToString());
 				return false;
 			}
-			ushort[] array2 = new ushort[this.dgvCustomerDimmingCurve.Rows.Count - 1];
+			ushort[] levels = new ushort[this.dgvCustomerDimmingCurve.Rows.Count - 1];
 			for (int i = 0; i < this.dgvCustomerDimmingCurve.Rows.Count - 1; i++)
 			{
 				try
 				{
-					num = Convert.ToInt32(this.dgvCustomerDimmingCurve.Rows[i].Cells[0].Value);
+					level = Convert.ToInt32(this.dgvCustomerDimmingCurve.Rows[i].Cells[0].Value);
 					// Each level must lie within the driver's min and max for the active series.
 					// With min 0 and max 4095, a cell holding 5000 stops the check and selects
 					// that cell.
-					if (num < (int)num4 || num > (int)num3)
+					if (level < minValue || level > maxValue)
 					{
-						this.SelectConstantLumen(i, 0);
-						MessageBox.Show("level Wrong,Ranges " + num4.ToString() + " - " + num3.ToString());
-						bool result = false;
-						return result;
+						this.SelectCell(i, 0);
+						MessageBox.Show("level Wrong,Ranges " + minValue.ToString() + " - " + maxValue.ToString());
+						return false;
 					}
-					array2[i] = (ushort)num;
+					levels[i] = (ushort)level;
 				}
 				catch (Exception ex)
 				{
-					this.SelectConstantLumen(i, 0);
+					this.SelectCell(i, 0);
 					MessageBox.Show("level Wrong," + ex.Message);
-					bool result = false;
-					return result;
+					return false;
 				}
 			}
 			// Values are copied into the parameter's curve array only after every row has passed
 			// the range check, so a failed check leaves the array unchanged. Extra grid rows or
 			// array slots beyond the shorter length are skipped.
-			for (int j = 0; array != null && j < array.Length && j < array2.Length; j++)
+			for (int j = 0; curveData != null && j < curveData.Length && j < levels.Length; j++)
 			{
-				array[j] = array2[j];
+				curveData[j] = levels[j];
 			}
 			return true;
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.CheckCurveData(this.uartProtocolParameter);
-			if (!flag)
+			if (this.CheckCurveData(this.uartProtocolParameter))
 			{
 				ProgressForm progressForm = new ProgressForm("Write Customer Dimming Curve Parameters");
 				new Action<Model.UartProtocolParameter>(this.uartProtocolImplement.WriteAllCustomerCurveParameter).BeginInvoke(this.uartProtocolParameter, new AsyncCallback(UpdateCustomerDimmingCurverCallback), progressForm);
@@ -378,19 +371,19 @@ namespace SolteVio
 						{
 							workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(fileStream);
 						}
-						NPOI.SS.UserModel.ISheet sheetAt = workbook.GetSheetAt(0);
+						NPOI.SS.UserModel.ISheet sheet = workbook.GetSheetAt(0);
 						// Row 0 of the sheet is the header, so grid row i is written to sheet row
 						// i + 1 in column 1.
 						for (int i = 0; i < this.dgvCustomerDimmingCurve.Rows.Count - 1; i++)
 						{
-							sheetAt.GetRow(i + 1).CreateCell(1).SetCellValue((double)Convert.ToInt32(this.dgvCustomerDimmingCurve.Rows[i].Cells[0].Value));
+							sheet.GetRow(i + 1).CreateCell(1).SetCellValue((double)Convert.ToInt32(this.dgvCustomerDimmingCurve.Rows[i].Cells[0].Value));
 						}
 						// The workbook is saved through a second stream on the same path while the
 						// read stream is still open.
-						using (FileStream fileStream2 = System.IO.File.OpenWrite(fileName))
+						using (FileStream writeStream = System.IO.File.OpenWrite(fileName))
 						{
-							workbook.Write(fileStream2);
-							fileStream2.Close();
+							workbook.Write(writeStream);
+							writeStream.Close();
 						}
 						fileStream.Close();
 						MessageBox.Show("Export Dimming Curver Success");
