@@ -18,8 +18,8 @@ namespace SolteVio
 			{
 				return;
 			}
-			uint num = 0u;
-			uint num2 = 0u;
+			uint ratio = 0u;
+			uint time = 0u;
 			for (int i = 0; i < dgvG2ConstantLumen.Rows.Count; i++)
 			{
 				try
@@ -27,7 +27,7 @@ namespace SolteVio
 					// Both the ratio and the time are stored in tenths, so 85.5 becomes 855. Text
 					// that cannot be parsed, or a negative value that overflows the uint cast,
 					// ends up in the catch block.
-					num = (uint)(Convert.ToDouble(dgvG2ConstantLumen.Rows[i].Cells[1].Value) * 10.0);
+					ratio = (uint)(Convert.ToDouble(dgvG2ConstantLumen.Rows[i].Cells[1].Value) * 10.0);
 				}
 				catch (Exception)
 				{
@@ -36,7 +36,7 @@ namespace SolteVio
 				}
 				try
 				{
-					num2 = (uint)(Convert.ToDouble(dgvG2ConstantLumen.Rows[i].Cells[2].Value) * 10.0);
+					time = (uint)(Convert.ToDouble(dgvG2ConstantLumen.Rows[i].Cells[2].Value) * 10.0);
 				}
 				catch (Exception)
 				{
@@ -45,18 +45,18 @@ namespace SolteVio
 				}
 				// The range check runs after scaling, so the limits are compared in tenths as
 				// well.
-				if (num > uartProtocolParameter.G2ConstantLumenSetRatioUpperLimit || num < uartProtocolParameter.G2ConstantLumenSetRatioLowerLimit)
+				if (ratio > uartProtocolParameter.G2ConstantLumenSetRatioUpperLimit || ratio < uartProtocolParameter.G2ConstantLumenSetRatioLowerLimit)
 				{
 					SelectConstantLumen(i, 1);
 					throw new ArgumentException($"Level {i + 1}Constant Lumen Ratio Wrong");
 				}
-				if (num2 > uartProtocolParameter.G2ConstantLumenSetTimeUpperLimit || num2 < uartProtocolParameter.G2ConstantLumenSetTimeLowerLimit)
+				if (time > uartProtocolParameter.G2ConstantLumenSetTimeUpperLimit || time < uartProtocolParameter.G2ConstantLumenSetTimeLowerLimit)
 				{
 					SelectConstantLumen(i, 2);
 					throw new ArgumentException($"Level {i + 1}Constant Lumen Time Wrong");
 				}
-				uartProtocolParameter.G2ConstantLumenSetRatio[i] = (ushort)num;
-				uartProtocolParameter.G2ConstantLumenSetTime[i] = (ushort)num2;
+				uartProtocolParameter.G2ConstantLumenSetRatio[i] = (ushort)ratio;
+				uartProtocolParameter.G2ConstantLumenSetTime[i] = (ushort)time;
 			}
 			// Times must rise strictly from level to level. The check covers the whole array, so
 			// any entry after the last grid row keeps whatever value it held before.
@@ -297,18 +297,18 @@ namespace SolteVio
 				// Here the four G2LevelCCTRatio slots hold Kelvin values, not ratios: slots 0 and
 				// 1 are the physical warm and cool limits, slots 2 and 3 the logical warmest and
 				// coolest. The array must have at least four entries.
-				int g2LevelCCTRatio = uartProtocolParameter.G2LevelCCTRatio[0];
-				int num = uartProtocolParameter.G2LevelCCTRatio[1];
-				int num2 = uartProtocolParameter.G2LevelCCTRatio[2];
-				int num3 = uartProtocolParameter.G2LevelCCTRatio[3];
+				int physicalWarmest = uartProtocolParameter.G2LevelCCTRatio[0];
+				int physicalCoolest = uartProtocolParameter.G2LevelCCTRatio[1];
+				int logicalWarmest = uartProtocolParameter.G2LevelCCTRatio[2];
+				int logicalCoolest = uartProtocolParameter.G2LevelCCTRatio[3];
 				// Logical coolest must be strictly above logical warmest, and the logical span
 				// must sit inside the physical span. For example, physical 2700 to 6500 allows
 				// logical 3000 to 5000, but rejects 2500 to 5000.
-				if (num3 <= num2)
+				if (logicalCoolest <= logicalWarmest)
 				{
 					throw new Exception("Logiccal Coolest must be greater than Logical Warmest");
 				}
-				if (num3 > num || num2 < g2LevelCCTRatio)
+				if (logicalCoolest > physicalCoolest || logicalWarmest < physicalWarmest)
 				{
 					throw new Exception("logical CCT cannot exceed physical CCT");
 				}
@@ -699,19 +699,19 @@ namespace SolteVio
 			{
 				return;
 			}
-			ushort num = 0;
-			int num2 = 0;
+			ushort maxLevel = 0;
+			int minLevel = 0;
 			// The first entry in DmxModeList takes a 16-bit level (0 to 65535); every other mode
 			// is limited to 0 to 255 and is widened to 16 bits before storing.
 			if (cmbNewDmxAddressMode.Text == uartProtocolParameter.DmxModeList[0])
 			{
-				num = ushort.MaxValue;
-				num2 = 0;
+				maxLevel = ushort.MaxValue;
+				minLevel = 0;
 			}
 			else
 			{
-				num = byte.MaxValue;
-				num2 = 0;
+				maxLevel = byte.MaxValue;
+				minLevel = 0;
 			}
 			for (int i = 0; i < dmxSignalLostOutputLevelPanel.Length; i++)
 			{
@@ -723,7 +723,7 @@ namespace SolteVio
 					continue;
 				}
 				int ValueActual = 0;
-				if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)dmxSignalLostOutputLevelPanel[i].GetControlFromPosition(1, 0), num, num2, out ValueActual))
+				if (!InputValueValidCheck.CheckTextBoxValueValid((TextBox)dmxSignalLostOutputLevelPanel[i].GetControlFromPosition(1, 0), maxLevel, minLevel, out ValueActual))
 				{
 					throw new ArgumentException("CH" + (i + 1) + " Address Wrong");
 				}

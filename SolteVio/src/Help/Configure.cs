@@ -2975,12 +2975,12 @@ namespace SolteVio.Help
         /// </summary>
         private void LoadLBRCCTRatio(UartProtocolParameter uartProtocolParameter, XmlNode node)
         {
-            ushort num = 0;
+            ushort levelCount = 0;
             if(uartProtocolParameter.LedSeries == 34)
             {
-                num = Model.Common.GetMacReadCCTRatioRegisterNumber(uartProtocolParameter);
+                levelCount = Model.Common.GetMacReadCCTRatioRegisterNumber(uartProtocolParameter);
             }
-            uartProtocolParameter.LBRLevelCCTRatio = new int[num];
+            uartProtocolParameter.LBRLevelCCTRatio = new int[levelCount];
             for (int i = 0; i < uartProtocolParameter.LBRLevelCCTRatio.Length; i++)
             {
                 uartProtocolParameter.LBRLevelCCTRatio[i] = Convert.ToInt32(GetNodeAttributeValue(node, "Level" + (i + 1).ToString() + "CCTRatio"));
