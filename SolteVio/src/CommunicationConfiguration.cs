@@ -219,7 +219,7 @@ namespace SolteVio
                     c.SaveCommunicationProtocol(Help.Configure.CommunicationProtocol.UartProtocol);
                 }
 
-                c.SetPrinterNameToXML(this.cmbPrinterPort.Text.Trim().ToString());
+                c.SetPrinterNameToXML(this.cmbPrinterPort.Text.Trim());
 
                 c.SetPrintingLableSizeToXML(this.cmbLableSize.SelectedIndex);
 

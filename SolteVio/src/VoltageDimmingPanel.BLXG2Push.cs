@@ -126,7 +126,7 @@ namespace SolteVio
 
             // Any text other than exactly "Enable" after trimming disables NTC, including an empty
             // selection.
-            if (cmbLBRNTC.Text.Trim().ToString() == "Enable")
+            if (cmbLBRNTC.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.LBRNTCEnable = 1;
             }
@@ -216,10 +216,10 @@ namespace SolteVio
             // All four rows are parsed even when some are hidden. float.Parse throws on empty or
             // non-numeric text, and it uses the current culture's decimal separator. This happens
             // before the per-row range check below can give its clearer message.
-            float BlxWarmest = float.Parse(this.evvanexCCTInformationLayoutPanel[0].GetControlFromPosition(1, 0).Text.ToString());
-            float blxCoolRange = float.Parse(this.evvanexCCTInformationLayoutPanel[1].GetControlFromPosition(1, 0).Text.ToString());
-            float blxWarmRange = float.Parse(this.evvanexCCTInformationLayoutPanel[2].GetControlFromPosition(1, 0).Text.ToString());
-            float blxCoolest = float.Parse(this.evvanexCCTInformationLayoutPanel[3].GetControlFromPosition(1, 0).Text.ToString());
+            float BlxWarmest = float.Parse(this.evvanexCCTInformationLayoutPanel[0].GetControlFromPosition(1, 0).Text);
+            float blxCoolRange = float.Parse(this.evvanexCCTInformationLayoutPanel[1].GetControlFromPosition(1, 0).Text);
+            float blxWarmRange = float.Parse(this.evvanexCCTInformationLayoutPanel[2].GetControlFromPosition(1, 0).Text);
+            float blxCoolest = float.Parse(this.evvanexCCTInformationLayoutPanel[3].GetControlFromPosition(1, 0).Text);
 
             // These cross-checks use the variable names as they stand: row 2 must stay below row
             // 3, row 3 must not exceed row 1, and row 2 must not fall below row 0. They run before
@@ -281,7 +281,7 @@ namespace SolteVio
             // repeated entry would queue the write once per match.
             for (int i = 0; i < uartProtocolParameter.LBRMinDimmingRatioList.Length; i++)
             {
-                if (cmbEVVANEXMinDimmingRatio.Text.Trim().ToString() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
+                if (cmbEVVANEXMinDimmingRatio.Text.Trim() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
                 {
                     uartProtocolParameter.LBRMinDimmingRatio = (int)uartProtocolParameter.LBRMinDimmingRatioValueList[i];
                     PushQueue.Enqueue(uartProtocolImplement.WriteLBRMinDimmingRatio);
@@ -300,7 +300,7 @@ namespace SolteVio
                 return;
             }
 
-            if (cmbEVVANEXDimmingToOff.Text.Trim().ToString() == "Enable")
+            if (cmbEVVANEXDimmingToOff.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.LBRDimmingToOff = 0x01;
             }
@@ -580,7 +580,7 @@ namespace SolteVio
             }
 
             // Any text other than "Enable" disables the feature.
-            if (cmbG2DimmingToOff.Text.Trim().ToString() == "Enable")
+            if (cmbG2DimmingToOff.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.G2DimmingToOff = 0x01;
             }
@@ -605,7 +605,7 @@ namespace SolteVio
 
             // The enable flag is set before the time is validated. If the time check throws, the
             // flag has already changed but no write is queued.
-            if (cmbG2EndLife.Text.Trim().ToString() == "Enable")
+            if (cmbG2EndLife.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.G2EndLifeEnable = 0x01;
             }
@@ -639,7 +639,7 @@ namespace SolteVio
             }
 
             // As with end of life, the enable flag changes before the time check can throw.
-            if (cmbG2FadeIn.Text.Trim().ToString() == "Enable")
+            if (cmbG2FadeIn.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.G2FadeInEnable = 0x01;
             }
@@ -790,7 +790,7 @@ namespace SolteVio
             }
 
             // Any text other than "Enable" disables NTC.
-            if (cmbG2NTC.Text.Trim().ToString() == "Enable")
+            if (cmbG2NTC.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.G2NTCEnable = 0x01;
             }

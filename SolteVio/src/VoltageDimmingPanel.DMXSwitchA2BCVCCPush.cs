@@ -49,7 +49,7 @@ namespace SolteVio
                 {
                     // Any text other than exactly "Enable" after trimming, including an empty box,
                     // counts as disabled.
-                    if (((ComboBox)dmxOutputStatusPanel[i].GetControlFromPosition(1, 0)).Text.Trim().ToString() == "Enable")
+                    if (((ComboBox)dmxOutputStatusPanel[i].GetControlFromPosition(1, 0)).Text.Trim() == "Enable")
                         uartProtocolParameter.DmxOutputStatus[i] = 1;
                     else uartProtocolParameter.DmxOutputStatus[i] = 0;
                 }
@@ -420,7 +420,7 @@ namespace SolteVio
                 return;
             // Only the exact text "Enable" after trimming turns dimming-to-off on. Any other text
             // writes 0.
-            if (cmbCVCCDimmingToOff.Text.Trim().ToString() == "Enable")
+            if (cmbCVCCDimmingToOff.Text.Trim() == "Enable")
                 uartProtocolParameter.CVCCDimmingToOff = 1;
             else
                 uartProtocolParameter.CVCCDimmingToOff = 0;

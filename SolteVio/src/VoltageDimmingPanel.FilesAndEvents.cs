@@ -572,13 +572,13 @@ namespace SolteVio
         {
             // The part number is trimmed before it is stored, so surrounding spaces never reach
             // the parameter.
-            partNumber = txtPrintPartNumber.Text.Trim().ToString();
+            partNumber = txtPrintPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
         private void txtLBRPrintPartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtLBRPrintPartNumber.Text.Trim().ToString();
+            partNumber = txtLBRPrintPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
@@ -590,7 +590,7 @@ namespace SolteVio
 
         private void txtG2PartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtG2PartNumber.Text.Trim().ToString();
+            partNumber = txtG2PartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
@@ -607,7 +607,7 @@ namespace SolteVio
 
         private void txtEVVANEXPartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtEVVANEXPrintPartNumber.Text.Trim().ToString();
+            partNumber = txtEVVANEXPrintPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
@@ -619,7 +619,7 @@ namespace SolteVio
 
         private void txtDmxPrintPartNumber_TextChanged(object sender, EventArgs e)
         {
-          partNumber = txtDmxPrintPartNumber.Text.Trim().ToString();
+          partNumber = txtDmxPrintPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
@@ -905,7 +905,7 @@ namespace SolteVio
 
         private void txtA2BPrintPartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtA2BPrintPartNumber.Text.Trim().ToString();
+            partNumber = txtA2BPrintPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
 
@@ -917,7 +917,7 @@ namespace SolteVio
 
         private void txtCVCCPartNumber_TextChanged(object sender, EventArgs e)
         {
-            partNumber = txtCVCCPartNumber.Text.Trim().ToString();
+            partNumber = txtCVCCPartNumber.Text.Trim();
             uartProtocolParameter.PartNumber = partNumber;
         }
     }

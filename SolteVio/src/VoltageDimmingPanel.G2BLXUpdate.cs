@@ -357,7 +357,7 @@ namespace SolteVio
 
             for (int i = 0; i < uartProtocolParameter.EVVANEXDimmingModeValueList.Length; i++)
             {
-                if (uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.EVVANEXDimmingModeValueList[i] && uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.EVVANEXDimmingModeValueList[i])
+                if (uartProtocolParameter.LBRDimmingMode == uartProtocolParameter.EVVANEXDimmingModeValueList[i])
                 {
                     cmbEVVANEXDimmingMode.SelectedIndex = i;
                 }

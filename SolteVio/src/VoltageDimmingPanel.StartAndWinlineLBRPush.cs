@@ -438,7 +438,7 @@ namespace SolteVio
             {
                 if (channelOutputStatusPanel[i].Visible)
                 {
-                    if (((ComboBox)channelOutputStatusPanel[i].GetControlFromPosition(1, 0)).Text.Trim().ToString() == "Enable")
+                    if (((ComboBox)channelOutputStatusPanel[i].GetControlFromPosition(1, 0)).Text.Trim() == "Enable")
                     {
                         // Bit i is set for each visible channel set to "Enable". For example, CH1
                         // and CH3 enabled give 0x05.
@@ -556,7 +556,7 @@ namespace SolteVio
             // is written. When nothing matches, nothing is queued.
             for (int i = 0; i < uartProtocolParameter.LBRMinDimmingRatioList.Length; i++)
             {
-                if (cmbLBRMinDimingRatio.Text.Trim().ToString() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
+                if (cmbLBRMinDimingRatio.Text.Trim() == uartProtocolParameter.LBRMinDimmingRatioList[i].ToString())
                 {
                     uartProtocolParameter.LBRMinDimmingRatio = (int)uartProtocolParameter.LBRMinDimmingRatioValueList[i];
                     PushQueue.Enqueue(uartProtocolImplement.WriteLBRMinDimmingRatio);
@@ -577,7 +577,7 @@ namespace SolteVio
             {
                 return;
             }
-            if (cmbLBRDimmingToOff.Text.Trim().ToString() == "Enable")
+            if (cmbLBRDimmingToOff.Text.Trim() == "Enable")
             {
                 uartProtocolParameter.LBRDimmingToOff = 0x01;
             }
