@@ -217,7 +217,7 @@ namespace Model
                 addr = currentAddr[i];
                 byte[] frame = PackApplicationPackage(FUN_READ_CMD, addr, READ_REG_NUMBER, null);
                 ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                    FUN_READ_CMD);
+                    DEFAULT_RETRY_NUM);
                 if (info == null || info.AckCode != 0)
                 {
                     throw new CommunicationException("read current communication exception");
@@ -236,7 +236,7 @@ namespace Model
                 UInt16 addr = loadVoltageAddr[i];
                 byte[] frame = PackApplicationPackage(FUN_READ_CMD, addr, READ_REG_NUMBER, null);
                 ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                    FUN_READ_CMD);
+                    DEFAULT_RETRY_NUM);
                 if (info == null || info.AckCode != 0)
                 {
                     throw new CommunicationException("read load voltage communication exception");
@@ -254,7 +254,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_CH_STATUS_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read channel number communication exception");
@@ -280,7 +280,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_INFO_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read max power communication exception");
@@ -320,7 +320,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_VOLT_RANGE_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read load Voltage Change communication exception");
@@ -348,7 +348,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_CURR_MAX_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read max setting current communication exception");
@@ -366,7 +366,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_CURR_MIN_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read min setting current communication exception");
@@ -389,7 +389,7 @@ namespace Model
 
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, dimmingModeAddr, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dimming mode communication exception");
@@ -415,7 +415,7 @@ namespace Model
 
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, dimmingCurveAddr, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dimming curve communication exception");
@@ -433,7 +433,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, OTP_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read OTP communication exception");
@@ -451,7 +451,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, FW_ID_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read firmware version communication exception");
@@ -468,7 +468,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, NV_INDEX_START_ADDR_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx start address communication exception");
@@ -485,7 +485,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, NV_INDEX_MODE_REG, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx mode communication exception");
@@ -505,7 +505,7 @@ namespace Model
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, NV_INDEX_DEVLAB_DATA_REG,
                 DMX_DEVICE_LABLE_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx device lable communication exception");
@@ -525,7 +525,7 @@ namespace Model
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, NV_INDEX_DEV_ID_REG, 
                 DMX_DEVICE_ID_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx device id communication exception");
@@ -567,7 +567,7 @@ namespace Model
                         READ_CUSTOMER_DIMMING_CURVE_REG_NUMBER,
                         null);
                     ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT,
-                        ProtocolFrameAbstract.FrameType.UartCfgCmd, FUN_READ_CMD);
+                        ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                     if (info == null || info.AckCode != 0)
                     {
                         throw new CommunicationException("Read customer dimming curve exception");
@@ -616,7 +616,7 @@ namespace Model
                 UInt16 addr = dmx16BitPowerOnLevelAddr[i];
                 byte[] frame = PackApplicationPackage(FUN_READ_CMD, addr, REG_NUM_1, null);
                 ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT,
-                    ProtocolFrameAbstract.FrameType.UartCfgCmd, FUN_READ_CMD);
+                    ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (info == null || info.AckCode != 0)
                 {
                     throw new CommunicationException("read dmx signal lost output level exception");
@@ -634,7 +634,7 @@ namespace Model
                 UInt16 addr = dmx8BitPowerOnLevelAddr[i];
                 byte[] frame = PackApplicationPackage(FUN_READ_CMD, addr, REG_NUM_1, null);
                 ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT,
-                    ProtocolFrameAbstract.FrameType.UartCfgCmd, FUN_READ_CMD);
+                    ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (info == null || info.AckCode != 0)
                 {
                     throw new CommunicationException("read dmx signal lost output level exception");
@@ -652,7 +652,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DMX_GROUP_CHANNAL_MAPPING_REG, REG_NUM_1, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx mapping value exception");
@@ -669,7 +669,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, MIN_DIMMING_RATIO, REG_NUM_1, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read minimum dimming ration exception");
@@ -687,7 +687,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DMX_OVP_REG, REG_NUM_1, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read dmx OVP Value exception");
@@ -704,7 +704,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DRIVER_CCT_RANGE, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read cct ratio range communication exception");
@@ -764,7 +764,7 @@ namespace Model
             }
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CURRENT, registerNumber, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read level current communication exception");
@@ -811,7 +811,7 @@ namespace Model
             }
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CCT, registerNumber, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 throw new CommunicationException("read level CCT communication exception");
@@ -832,7 +832,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, MINIMUM_DIM_RATIO, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             // This and the next two LBR reads do not throw on failure. They store 0xFF as an
             // "unavailable" marker, so callers must check for it.
             if (info == null || info.AckCode != 0)
@@ -853,7 +853,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, DIMMING_TO_OFF, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 volDimParameter.LBRDimmingToOff = 0xFF;
@@ -871,7 +871,7 @@ namespace Model
         {
             byte[] frame = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_MODE, READ_REG_NUMBER, null);
             ReceivePackageInfo info = SendOrReceivePackage(frame, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,
-                FUN_READ_CMD);
+                DEFAULT_RETRY_NUM);
             if (info == null || info.AckCode != 0)
             {
                 volDimParameter.LBRDimmingMode = 0xFF;
