@@ -37,7 +37,7 @@ namespace Model
             // no usable reply came back.
             ReceivePackageInfo receivePackage = this.SendOrReceivePackage(
                 sendPacket,
-                500,
+                NORMAL_CMD_TIMEOUT,
                 ProtocolFrameAbstract.FrameType.UartCfgCmd,
                 DEFAULT_RETRY_NUM
                 );

@@ -20,7 +20,7 @@ namespace Model
         public void ReadA2BCurrent(UartProtocolParameter uartProtocolParameter)
         {
             byte[] package = PackApplicationPackage(A2_B_READ_CURRENT, null);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd,3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd,DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read current communication exception");
@@ -42,7 +42,7 @@ namespace Model
         public void ReadA2BDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
             byte[] package = PackApplicationPackage(A2_B_READ_DIM_CURVE, null);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read dimming curve communication exception");
@@ -75,7 +75,7 @@ namespace Model
                 addrByte[1] = (byte)((readCurveDataAddr) & 0xFF);
 
                 byte[] package = PackApplicationPackage(A2_B_READ_CURVE_DATA, addrByte);
-                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
 
                 if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
@@ -108,7 +108,7 @@ namespace Model
         public void ReadA2BOTPValue(UartProtocolParameter uartProtocolParameter)
         {
             byte[] package = PackApplicationPackage(A2_B_READ_OTP_VALUE, null);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd,3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd,DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read OTP value communication exception");
@@ -127,7 +127,7 @@ namespace Model
         public void ReadA2BDimmingVoltage(UartProtocolParameter uartProtocolParameter)
         {
             byte[] package = PackApplicationPackage(A2_B_READ_DIM_VOLTAGE, null);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read dimming voltage communication exception");
@@ -169,7 +169,7 @@ namespace Model
             
             byte[] package = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CURRENT, channelParam, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Current Communication Exception");
@@ -195,7 +195,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_CURVE, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // Any failure here, including a NAK, is not thrown. It is treated as a
             // first-generation driver: the curve fields become 0xFF and the customer-curve limits
             // become the Gen1 marker value, so callers can tell the generation from the fields.
@@ -240,7 +240,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_TO_OFF, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
@@ -257,7 +257,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CV_CC_WORK_MODE, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
@@ -274,7 +274,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CV_OUTPUT_VOLTAGE, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // As with the dimming curve, a failed read marks all three voltages with the Gen1
             // value instead of throwing.
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
@@ -304,7 +304,7 @@ namespace Model
             // Offsets must shift if the register count changes.
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
@@ -333,7 +333,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOLTAGE, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("read Dimming Voltage communication exception");
@@ -360,7 +360,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, GET_DIM_VOL_SETTING_RANGE, (ushort)2, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // On failure the driver is given the default dimming-voltage bounds and no exception
             // is raised, so later validation always has limits to use.
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
@@ -411,7 +411,7 @@ namespace Model
 
             // The programmer answers locally, so a shorter 100 ms timeout is used than the 500 ms
             // used for driver reads.
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Programer Information wrong");
@@ -431,7 +431,7 @@ namespace Model
         {
             byte[] package = PackApplicationPackage(FUN_READ_CMD, PRG_SET_TO_DRIVER_BUUD_RATE, (ushort)1, null);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 100, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Read Programer Baud Rate Wrong");
@@ -460,7 +460,7 @@ namespace Model
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, PRG_SET_TO_DRIVER_BUUD_RATE, (ushort)1, tmpParam);
 
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 // Failure returns false rather than throwing, unlike the other writes, so the
@@ -743,7 +743,7 @@ namespace Model
             tempArr[1] = (byte)((OTP) & 0xFF);
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, OTP_REG, (ushort)1, tempArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write OTP Exception");
@@ -763,7 +763,7 @@ namespace Model
             tempArr[1] = (byte)((dmxStartAddr) & 0xFF);
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_START_ADDR_REG, (ushort)1, tempArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Start Address Exception");
@@ -794,8 +794,8 @@ namespace Model
             
             // The register count is 16 because each register holds 2 bytes, which makes 32 bytes
             // in total.
-            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_DEVLAB_DATA_REG, (ushort)16, sendArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_DEVLAB_DATA_REG, DMX_DEVICE_LABLE_NUMBER, sendArr);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Device Lable Exception");
@@ -815,7 +815,7 @@ namespace Model
             tempArr[1] = (byte)((dmxMode) & 0xFF);
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_MODE_REG, (ushort)1, tempArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Mode Exception");
@@ -844,7 +844,7 @@ namespace Model
             }
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, cmdAddr, (ushort)1, tempArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
@@ -864,7 +864,7 @@ namespace Model
             tempArr[1] = (byte)((mode) & 0xFF);
 
             byte[] package = PackApplicationPackage(FUN_WRITE_CMD, DIM_MODE_REG_ONLY_2CH, (ushort)1, tempArr);
-            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Mode Exception");
@@ -892,7 +892,7 @@ namespace Model
                 tempArr[1] = (byte)((curValue) & 0xFF);
 
                 byte[] package = PackApplicationPackage(FUN_WRITE_CMD, addr, (ushort)1, tempArr);
-                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
                     throw new CommunicationException("Write channel" + (index + 1) + " current Exception");
@@ -918,7 +918,7 @@ namespace Model
                 sendByte[1] = (byte)((volValue) & 0xFF);
 
                 byte[] package = PackApplicationPackage(FUN_WRITE_CMD, addr, (ushort)1, sendByte);
-                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                 {
                     throw new CommunicationException("Write Channel" + (index + 1) + " Load Voltage Exception");
@@ -961,7 +961,7 @@ namespace Model
                     }
 
                     byte[] package = PackApplicationPackage(FUN_WRITE_CMD, sendByteAddr, (ushort)100, sendArr);
-                    ReceivePackageInfo receivePackage = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                    ReceivePackageInfo receivePackage = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                     if ((receivePackage == null) || (receivePackage.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Curve" + (index + 1) + "Exception");

@@ -24,7 +24,7 @@ namespace Model
                                                    SET_LED_LUMEN_INFO,
                                                    1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -52,7 +52,7 @@ namespace Model
                                                    SET_OUTPUT_CHANNEL,
                                                    1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -306,7 +306,7 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
@@ -337,7 +337,7 @@ namespace Model
                                                    SET_MINIMUM_DIM_RATIO,
                                                    1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
                 throw new CommunicationException("read min dimming ratio communication exception");
@@ -367,7 +367,7 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOL_NEGATIVE_LOGIC, 1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
                 throw new CommunicationException("read dimmming voltage logic communication exception");
@@ -489,7 +489,7 @@ namespace Model
                                                    CONF_LEVEL_CURRENT,
                                                    readDataByteLength, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -520,7 +520,7 @@ namespace Model
                                                    null);
 
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -543,7 +543,7 @@ namespace Model
                                                    1,
                                                    null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -561,10 +561,10 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD,
                                                    SET_DMX_DEVICE_LABEL,
-                                                   16,
+                                                   DMX_DEVICE_LABLE_NUMBER,
                                                    null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -591,7 +591,7 @@ namespace Model
             uartProtocolParameter.DmxSignallostOutputLevel = new ushort[uartProtocolParameter.ChannleNumber];
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_SIGNAL_LOST_OUTPUT_LEVEL, 1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -612,7 +612,7 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_ADDRESS_MAPPING, 1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -635,7 +635,7 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_DMX_OUTPUT_STATUS, 1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -662,7 +662,7 @@ namespace Model
                                                    SET_DIMMING_CURVE,
                                                    1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -725,8 +725,8 @@ namespace Model
                     DataCount -= 32;
                 }
                 byte[] txData = PackApplicationPackage(FUN_READ_CMD,
-                                                       (ushort)(0x011B + LoopCount), OnceReadCount, null);
-               ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                                                       (ushort)(SET_CUSTOMER_CURVE_1_64 + LoopCount), OnceReadCount, null);
+               ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (receiveData == null || (int)receiveData.AckCode != 0)
                 {
                     throw new CommunicationException("Read customer dimming curve exception");
@@ -752,7 +752,7 @@ namespace Model
         {
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
@@ -784,7 +784,7 @@ namespace Model
                                                    1,
                                                    null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -835,7 +835,7 @@ namespace Model
                                                    DRIVER_CCT_RANGE,
                                                    1, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {
@@ -887,7 +887,7 @@ namespace Model
 
             byte[] txData = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CCT, readDataByteLength, null);
 
-           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+           ReceivePackageInfo receiveData = SendOrReceivePackage(txData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if (receiveData == null || (int)receiveData.AckCode != 0)
             {

@@ -10,8 +10,8 @@ namespace Model
             // Each read follows the same sequence: build a request for an address, send it, check
             // for a reply with an OK acknowledgement, then decode big-endian fields at fixed
             // offsets.
-            byte[] package = PackApplicationPackage(3, 263, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_OUTPUT_CHANNEL, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // A null reply and a rejected one are treated the same way. The field gets the
             // all-ones marker, and the caller reads this as unavailable rather than as a value.
             if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
@@ -29,8 +29,8 @@ namespace Model
 
         public void ReadLBRDimmingCurve(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 265, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_CURVE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.LBRDimmingCurve = 0XFF;
@@ -60,8 +60,8 @@ namespace Model
 
         public void ReadLBROTPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 264, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_OTP_VALUE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBROtpValue = 0XFF;
@@ -84,8 +84,8 @@ namespace Model
 
         public void ReadStaticWhiteCCTRatio(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 267, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_STATIC_WHITE_CCT, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRSelderelStaticWhiteCCTRatio = 0XFFFF;
@@ -99,8 +99,8 @@ namespace Model
 
         public void ReadLBRDimmingVoltageRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 270, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOLTAGE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRLightOffVoltage = 0XFFFF;
@@ -123,8 +123,8 @@ namespace Model
 
         public void ReadLBRDimmingVoltageSettingRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 271, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, GET_DIM_VOL_SETTING_RANGE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // On failure this falls back to a default range of 0 to 9500, instead of the all-ones
             // marker the other LBR reads use.
             if (packageInfo == null || packageInfo.AckCode!=ReceivePackageInfo.PackageAck.PackageValid)
@@ -141,8 +141,8 @@ namespace Model
 
         public void ReadIntensityFadeTime(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 268, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_INTENSITY_FADE_TIME, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 // The all-ones marker here is wider than 16 bits, and a successful read stores at
@@ -155,8 +155,8 @@ namespace Model
         }
         public void ReadCCTFadeTime(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 269, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CCT_FADE_TIME, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.LBRCCTFadeTime = 0xffffff;
@@ -173,8 +173,8 @@ namespace Model
         /// </summary>
         public void ReadlLBRNTCValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 275, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_NTC_VALUE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBRNTCResistancesUpperLimit = 0xffffffff;
@@ -246,8 +246,8 @@ namespace Model
                     dimmingMilliampsSize = 3;
                     break;
             }
-            byte[] package = PackApplicationPackage(3, 256, dimmingMilliampsSize);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CURRENT, dimmingMilliampsSize);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             // From here on, most G2 reads throw CommunicationException on a missing or rejected
             // reply instead of storing a marker, so callers must catch it.
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
@@ -266,8 +266,8 @@ namespace Model
 
         public void ReadG2MinDimmingRatio(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 272, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_MINIMUM_DIM_RATIO, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read min dimming ratio communication exception");
@@ -281,8 +281,8 @@ namespace Model
         }
         public void ReadG2DimmingToOff(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 273, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_TO_OFF, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Dimming To Off Communication Exception");
@@ -297,8 +297,8 @@ namespace Model
         /// </summary>
         public void ReadG2OTPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 274, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_OTP_VALUE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read OTP Parameter Communication Exception");
@@ -324,8 +324,8 @@ namespace Model
         /// </summary>
         public void ReadG2LinearOTPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 264, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, 264, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.LBROtpValue = 0XFF;
@@ -339,8 +339,8 @@ namespace Model
 
         public void ReadG2NTCValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 275, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_LINEAR_NTC_VALUE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read NTC Parameter Communication Exception");
@@ -369,8 +369,8 @@ namespace Model
         /// </summary>
         public void ReadG2ConstantLumen(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 276, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_CONSTANT_LUMEN, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Constant Lumen Parameter Communication Exception");
@@ -416,8 +416,8 @@ namespace Model
         /// </summary>
         public void ReadG2EndLife(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 277, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_END_LIFE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read End Life Parameter Communication Exception");
@@ -441,8 +441,8 @@ namespace Model
         /// </summary>
         public void ReadG2FadeIn(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 278, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, 278, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Fade In Parameter Communication Exception");
@@ -465,8 +465,8 @@ namespace Model
         /// </summary>
         public void ReadG2DimmingOutput(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 279, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_OUTPUT, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("Read Fix Dimming Parameter Communication Exception");
@@ -490,8 +490,8 @@ namespace Model
         /// </summary>
         public void ReadG2DimmingVoltageRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 270, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIM_VOLTAGE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read Dimming Voltage communication exception");
@@ -512,8 +512,8 @@ namespace Model
         /// </summary>
         public void ReadG2DimmingVoltageSettingRange(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 271, 2);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, GET_DIM_VOL_SETTING_RANGE, 2);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.G2SetMaxDimmingVoltage = 9500;
@@ -532,8 +532,8 @@ namespace Model
         /// </summary>
         public void ReadG2AuxVoltage(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 280, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_AUX_VOLTAGE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 volDimParameter.G2AuxVoltage = 0XFFFF;
@@ -554,8 +554,8 @@ namespace Model
         /// </summary>
         public void ReadG2OLPValue(UartProtocolParameter volDimParameter)
         {
-            byte[] package = PackApplicationPackage(3, 281, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_OPP_POWER, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read Aux Voltage communication exception");
@@ -573,8 +573,8 @@ namespace Model
         /// </summary>
         public void ReadG2DimmingFadeTime(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 282, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_FADE_TIME, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 uartProtocolParameter.G2DimmingFadeTime = 0XFFFF;
@@ -588,8 +588,8 @@ namespace Model
 
         public void ReadG2DimmingMode(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 262, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, SET_DIMMING_MODE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read dimming mode communication exception");
@@ -624,8 +624,8 @@ namespace Model
                     break;
             }
 
-            byte[] package = PackApplicationPackage(3, 257, dimmingCCTRatio);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, CONF_LEVEL_CCT, dimmingCCTRatio);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read level CCT communication exception");
@@ -676,8 +676,8 @@ namespace Model
                 }
                 // Each block has its own address, counting up from 283, so the three requests
                 // above go to 283, 284 and 285.
-                byte[] package = PackApplicationPackage(3, (ushort)(283 + i), readData);
-                ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                byte[] package = PackApplicationPackage(FUN_READ_CMD, (ushort)(SET_CUSTOMER_CURVE_1_64 + i), readData);
+                ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
                 {
                     throw new CommunicationException("Read customer dimming curve exception");
@@ -695,8 +695,8 @@ namespace Model
 
         public void ReadG2CCTRatioRange(UartProtocolParameter uartProtocolParameter)
         {
-            byte[] package = PackApplicationPackage(3, 258, 1);
-            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] package = PackApplicationPackage(FUN_READ_CMD, DRIVER_CCT_RANGE, 1);
+            ReceivePackageInfo packageInfo = SendOrReceivePackage(package, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (packageInfo == null || packageInfo.AckCode != ReceivePackageInfo.PackageAck.PackageValid)
             {
                 throw new CommunicationException("read cct ratio range communication exception");

@@ -23,8 +23,8 @@ namespace Model
             package[3] = (byte) (value);
 
             // The register count is 2 because the package is 4 bytes.
-            byte[] pack = PackApplicationPackage(0x10, 0x0A42, 2, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, NV_INDEX_DEV_ID_REG, DMX_DEVICE_ID_REG_NUMBER, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
             // A null reply and any acknowledgement other than Ok are both treated as failure.
             // Every write in this class follows this same check.
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
@@ -54,8 +54,8 @@ namespace Model
                     package[0] = (byte) (value >> 8);
                     package[1] = (byte) (value);
 
-                    byte[] pack = PackApplicationPackage(0x10, addr, 1, package);
-                    ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+                    byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, addr, 1, package);
+                    ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
                     if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Dmx signal lost output level Exception");
@@ -74,8 +74,8 @@ namespace Model
                     package[0] = (byte)(value >> 8);
                     package[1] = (byte)(value);
 
-                    byte[] pack = PackApplicationPackage(0x10, addr, 1, package);
-                    ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+                    byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, addr, 1, package);
+                    ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
                     if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
                     {
                         throw new CommunicationException("Write Dmx signal lost output level Exception");
@@ -97,8 +97,8 @@ namespace Model
             package[0] = (byte) (value >> 8);
             package[1] = (byte) (value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0A29, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, DMX_GROUP_CHANNAL_MAPPING_REG, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX Address Mapping  Exception");
@@ -117,8 +117,8 @@ namespace Model
             package[1] = (byte)(value);
             
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0A28, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, DRIVER_CH_STATUS_REG, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Channel Output Status  Exception");
@@ -138,8 +138,8 @@ namespace Model
             package[1] = (byte)(value);
             
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0A0B, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, MIN_DIMMING_RATIO, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
@@ -159,8 +159,8 @@ namespace Model
             package[1] = (byte)(value);
 
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0A33, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, DMX_OVP_REG, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write DMX OLP Value Exception");
@@ -181,8 +181,8 @@ namespace Model
             package[1] = (byte)(value);
 
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0801, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CALIBRATION_MODE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Mode Exception");
@@ -206,8 +206,8 @@ namespace Model
             package[2] = (byte)(data >> 8);
             package[3] = (byte)(data);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd,3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CALIBRATION_DATA, 2, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd,DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -231,9 +231,9 @@ namespace Model
             package[2] = (byte)(data >> 8);
             package[3] = (byte)(data);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CALIBRATION_DATA, 2, package);
 
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -257,9 +257,9 @@ namespace Model
             package[3] = (byte)(data >> 8);
             package[4] = (byte)(data);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0802, 2, package);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CALIBRATION_DATA, 2, package);
 
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -276,8 +276,8 @@ namespace Model
         {
             // Function 0x03 with a null payload is a read of register 0x0802. The values come back
             // in info.Package, which is parsed only after the acknowledgement check passes.
-            byte[] pack = PackApplicationPackage(0x03, 0x0802, 2, null);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_READ_CMD, SET_CALIBRATION_DATA, 2, null);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -300,8 +300,8 @@ namespace Model
         public void ReadMACP3CalibrationData(UartProtocolParameter uartProtocolParameter)
         {
             // Same request as ReadCalibrationData. Only the parsing below differs, in word width.
-            byte[] pack = PackApplicationPackage(0x03, 0x0802, 2, null);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_READ_CMD, SET_CALIBRATION_DATA, 2, null);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -329,8 +329,8 @@ namespace Model
             package[1] = (byte)(data);
 
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0803, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SAVE_CALIBRATION_DATA, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Calibration Data Exception");
@@ -397,8 +397,8 @@ namespace Model
 
             // The register count passed here equals number, matching the package length of number
             // × 2 bytes.
-            byte[] pack = this.PackApplicationPackage(0x10, 0x0100, number, package);
-            ReceivePackageInfo info = this.SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CURRENT, number, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
@@ -451,8 +451,8 @@ namespace Model
                 package[i * 2 + 1] = (byte)(value);
             }
 
-            byte[] pack = this.PackApplicationPackage(0x10, 0x0101, number, package);
-            ReceivePackageInfo info = this.SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CCT, number, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
 
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
@@ -473,8 +473,8 @@ namespace Model
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0103, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, MINIMUM_DIM_RATIO, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
@@ -493,8 +493,8 @@ namespace Model
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0104, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, DIMMING_TO_OFF, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming To Off Exception");
@@ -513,8 +513,8 @@ namespace Model
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0106, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_MODE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming Mode Exception");
@@ -534,8 +534,8 @@ namespace Model
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0107, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_OUTPUT_CHANNEL, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Output Channel Enable Exception");
@@ -561,8 +561,8 @@ namespace Model
             package[3] = (byte)(otp);
 
             // There are 4 bytes here, which gives a register count of 2.
-            byte[] pack = PackApplicationPackage(0x10, 0x0108, 2, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_OTP_VALUE, 2, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Value Exception");
@@ -582,8 +582,8 @@ namespace Model
             byte[] package = new byte[2];
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
-            byte[] pack = PackApplicationPackage(0x10, 0x0109, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_CURVE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
@@ -600,8 +600,8 @@ namespace Model
             byte[] package = new byte[2];
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
-            byte[] pack = PackApplicationPackage(0x10, 0x010A, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CCT_FREQUENCY, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write CCT Frequency Exception");
@@ -621,8 +621,8 @@ namespace Model
             byte[] package = new byte[2];
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
-            byte[] pack = PackApplicationPackage(0x10, 0x010B, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_STATIC_WHITE_CCT, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Static White CCT Exception");
@@ -640,8 +640,8 @@ namespace Model
             byte[] package = new byte[2];
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
-            byte[] pack = PackApplicationPackage(0x10, 0x010C, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_INTENSITY_FADE_TIME, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Intensity Fade Time Exception");
@@ -658,8 +658,8 @@ namespace Model
             byte[] package = new byte[2];
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
-            byte[] pack = PackApplicationPackage(0x10, 0x010D, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_CCT_FADE_TIME, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write CCT Fade Time Exception");
@@ -685,8 +685,8 @@ namespace Model
 
             // The register count is derived from the package length, 8 / 2 = 4, so adding a field
             // here also updates the count.
-            byte[] pack = PackApplicationPackage(0x10, 0x010E, (byte)(package.Length / 2), package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_VOLTAGE, (byte)(package.Length / 2), package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming Voltage Information Exception");
@@ -716,8 +716,8 @@ namespace Model
             package[9] = (byte)(uartProtocolParameter.LBRNTCMinOutputRatio>>8);
             package[10] = (byte)(uartProtocolParameter.LBRNTCMinOutputRatio);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0113, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_NTC_VALUE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write NTC Parameter Exception");
@@ -785,8 +785,8 @@ namespace Model
 
             // This uses the same register, 0x0100, as the LBR current write. Only the count table
             // and the source array differ.
-            byte[] pack = PackApplicationPackage(0x10, 0x0100, number, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CURRENT, number, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != ReceivePackageInfo.PackageAck.PackageValid))
             {
                 throw new CommunicationException("Write Level Current Exception");
@@ -803,8 +803,8 @@ namespace Model
             package[0] = (byte)(value >> 8);
             package[1] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0110, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_MINIMUM_DIM_RATIO, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Minimum Dimming Ratio Exception");
@@ -823,8 +823,8 @@ namespace Model
             byte[] package = new byte[1];
             package[0] = value;
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0111, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_TO_OFF, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Dimming To Off Value Exception");
@@ -845,8 +845,8 @@ namespace Model
             package[1] = (byte)(value >> 8);
             package[2] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0115, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_END_LIFE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write End Life Parameter Exception");
@@ -866,8 +866,8 @@ namespace Model
             package[1] = (byte)(value >> 8);
             package[2] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0116, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, 0x0116, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Fade In Parameter Exception");
@@ -886,8 +886,8 @@ namespace Model
             package[1] = (byte)(value >> 8);
             package[2] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0117, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_OUTPUT, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write Fixed Dimming Parameter Exception");
@@ -910,8 +910,8 @@ namespace Model
             package[3] = (byte)(value >> 8);
             package[4] = (byte)(value);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0112, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_OTP_VALUE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Parameter Exception");
@@ -934,8 +934,8 @@ namespace Model
             package[2] = (byte)(otp >> 8);
             package[3] = (byte)(otp);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0108, 2, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, 0x0108, 2, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write OTP Value Exception");
@@ -962,8 +962,8 @@ namespace Model
             package[9] = (byte)(uartProtocolParameter.G2NTCMinOutputRatio >> 8);
             package[10] = (byte)(uartProtocolParameter.G2NTCMinOutputRatio);
 
-            byte[] pack = PackApplicationPackage(0x10, 0x0113, 1, package);
-            ReceivePackageInfo info = SendOrReceivePackage(pack, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] pack = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_NTC_VALUE, 1, package);
+            ReceivePackageInfo info = SendOrReceivePackage(pack, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if ((info == null) || (info.AckCode != (byte)(ReceivePackageInfo.PackageAck.PackageValid)))
             {
                 throw new CommunicationException("Write NTC Parameter Exception");

@@ -27,10 +27,10 @@ namespace Model
             TempData[7] = (byte)(uartProtocolParameter.G2DimmingMaximumVoltage);
 
             // The register count is the payload length divided by two: 8 bytes give 4 registers.
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x010E, (ushort)(TempData.Length / 2), TempData);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_VOLTAGE, (ushort)(TempData.Length / 2), TempData);
             // Each write waits 500 for the reply and passes 3 to SendOrReceivePackage. A null
             // reply and a nonzero AckCode are both reported as the same CommunicationException.
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Voltage Information Exception");
@@ -43,8 +43,8 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.G2AuxVoltage >> 8);
             TempData[1] = (byte)(uartProtocolParameter.G2AuxVoltage);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0118, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_AUX_VOLTAGE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Aux Voltage Exception");
@@ -73,8 +73,8 @@ namespace Model
                 TempData[4 + (i * 4)] = (byte)(uartProtocolParameter.G2ConstantLumenSetTime[i]);
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0114, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_CONSTANT_LUMEN, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Constant Lumen Parameter Exception");
@@ -87,8 +87,8 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.G2OLPValue >> 8);
             TempData[1] = (byte)(uartProtocolParameter.G2OLPValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0119, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_OPP_POWER, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OLP Value Exception");
@@ -102,8 +102,8 @@ namespace Model
             TempData[0] = (byte)(fadeTimeValue >> 8);
             TempData[1] = (byte)(fadeTimeValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x011A, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_FADE_TIME, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Fade Time Parameter Exception");
@@ -122,8 +122,8 @@ namespace Model
             TempData[0] = (byte)(curveValue >> 8);
             TempData[1] = (byte)(curveValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0109, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_CURVE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
@@ -186,8 +186,8 @@ namespace Model
                 }
                 // The register count passed here equals the number of 16-bit values in this frame,
                 // not the byte count.
-                byte[] PreparedData = PackApplicationPackage(0x10, (ushort)(0x011B + j), singleNumber, TempData);
-                ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, (ushort)(SET_CUSTOMER_CURVE_1_64 + j), singleNumber, TempData);
+                ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
                 {
                     throw new CommunicationException("Write Customer Dimming Curve Exception");
@@ -202,8 +202,8 @@ namespace Model
             TempData[0] = (byte)(modeValue >> 8);
             TempData[1] = (byte)(modeValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0106, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_MODE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Mode Exception");
@@ -239,8 +239,8 @@ namespace Model
 
             // The register count equals the number of CCT values, so each ratio occupies one
             // 16-bit register starting at 0x0101.
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0101, (ushort)numberOfCCT, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CCT, numberOfCCT, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write CCT Exception");
@@ -262,8 +262,8 @@ namespace Model
             TempData[3] = (byte)(uartProtocolParameter.G2CoolLumenValue >> 8);
             TempData[4] = (byte)(uartProtocolParameter.G2CoolLumenValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0131, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_LED_LUMEN_INFO, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Lumen Information Exception");
@@ -277,8 +277,8 @@ namespace Model
             TempData[0] = (byte)(outputChannelEnableValue >> 8);
             TempData[1] = (byte)(outputChannelEnableValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0107, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_OUTPUT_CHANNEL, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Output Channel Enable Exception");
@@ -300,8 +300,8 @@ namespace Model
             TempData[3] = (byte)(TempOutputRatio >> 8);
             TempData[4] = (byte)(TempOutputRatio);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0112, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_OTP_VALUE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OTP Parameter Exception");
@@ -317,8 +317,8 @@ namespace Model
             byte[] TempData = new byte[1];
             TempData[0] = (byte)TempDimmingVoltageLogic;
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0132, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_VOL_NEGATIVE_LOGIC, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write dimming voltage logic Exception");
@@ -351,8 +351,8 @@ namespace Model
                 TempData[i * 2 + 1] = (byte)(temp);
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0100, (ushort)numberOfCurrent, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CURRENT, numberOfCurrent, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Level Current Exception");
@@ -375,8 +375,8 @@ namespace Model
                 TempData[i * 2] = (byte)(temp >> 8);
                 TempData[i * 2 + 1] = (byte)(temp);
             }
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x012E, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_SIGNAL_LOST_OUTPUT_LEVEL, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write DMX Signal lost output level Exception");
@@ -395,8 +395,8 @@ namespace Model
                 TempData[i] = uartProtocolParameter.DmxAddressMappingValue[i];
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x012F, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_ADDRESS_MAPPING, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write DMX mapping address Exception");
@@ -415,8 +415,8 @@ namespace Model
                 TempData[i] = uartProtocolParameter.DmxOutputStatus[i];
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0130, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_OUTPUT_STATUS, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write channel output status Exception");
@@ -432,8 +432,8 @@ namespace Model
             TempData[0] = (byte)(value >> 8);
             TempData[1] = (byte)(value);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x012B, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_START_ADDRESS, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write DMX Start Address Exception");
@@ -467,8 +467,8 @@ namespace Model
             Array.Copy(TempByte, 0, TempData, 1, TempByte.Length);
             // The register count 0x0010 is 16 registers, which covers the 32 label bytes at two
             // bytes per register.
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x012D, 0x0010, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_DEVICE_LABEL, DMX_DEVICE_LABLE_NUMBER, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write DMX Device Lable Exception");
@@ -483,8 +483,8 @@ namespace Model
             ushort modeValue = uartProtocolParameter.DmxMode;
             byte[] TempData = new byte[1];
             TempData[0] = (byte)(modeValue);
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x012C, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_ADDR_MODE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write DMX Mode Exception");
@@ -499,8 +499,8 @@ namespace Model
             TempData[0] = (byte)(curveValue >> 8);
             TempData[1] = (byte)(curveValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0109, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_CURVE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
@@ -517,8 +517,8 @@ namespace Model
             TempData[3] = (byte)(TempOutputRatio >> 8);
             TempData[4] = (byte)(TempOutputRatio);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0112, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_OTP_VALUE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OTP Parameter Exception");
@@ -575,8 +575,8 @@ namespace Model
                     TempData[i * 2] = (byte)(tmp >> 8);
                     TempData[i * 2 + 1] = (byte)(tmp);
                 }
-                byte[] PreparedData = PackApplicationPackage(0x10, (ushort)(0x011B + j), singleNumber, TempData);
-                ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+                byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, (ushort)(SET_CUSTOMER_CURVE_1_64 + j), singleNumber, TempData);
+                ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
                 if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
                 {
                     throw new CommunicationException("Write Customer Dimming Curve Exception");
@@ -590,8 +590,8 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.DMXOLPValue >> 8);
             TempData[1] = (byte)(uartProtocolParameter.DMXOLPValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0119, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_OPP_POWER, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OLP Value Exception");
@@ -628,8 +628,8 @@ namespace Model
                 TempData[i * 2 + 1] = (byte)(temp);
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0101, (ushort)numberOfCCT, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CCT, numberOfCCT, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write CCT Exception");
@@ -649,7 +649,7 @@ namespace Model
             TempData[1] = (byte)(current);
 
             byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_CURRENT,TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write current Exception");
@@ -683,7 +683,7 @@ namespace Model
             TempData[7] = (byte)(uartProtocolParameter.A2BLightOffVoltage);
       
             byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_DIM_VOLTAGE,TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write dimming voltage Exception");
@@ -707,7 +707,7 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.A2BOTPValue);
 
             byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_OTP_VALUE,TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OTP value Exception");
@@ -732,7 +732,7 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.A2BDimmingCurve);
 
             byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_DIM_CURVE,TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write dimming curve Exception");
@@ -791,7 +791,7 @@ namespace Model
                  }
                    
                    byte[] PreparedData = PackApplicationPackage(A2_B_WRITE_CURVE_DATA, TempData);
-                   ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.A2BCfgCmd, 3);
+                   ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.A2BCfgCmd, DEFAULT_RETRY_NUM);
                    if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
                    {
                        throw new CommunicationException("Write Customer Dimming Curve Exception");
@@ -825,8 +825,8 @@ namespace Model
             ushort modeValue = uartProtocolParameter.CVCCWorkMode;
             byte[] TempData = new byte[1];
             TempData[0] = (byte)(modeValue);
-            byte[] PreparedData = PackApplicationPackage(0x10, 309, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_CV_CC_WORK_MODE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write work mode exception");
@@ -842,8 +842,8 @@ namespace Model
 
             byte[] TempData = new byte[1];
             TempData[0] = value;
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0111, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_TO_OFF, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming To Off Value Exception");
@@ -858,8 +858,8 @@ namespace Model
             TempData[0] = (byte)(curveValue >> 8);
             TempData[1] = (byte)(curveValue);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0109, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIMMING_CURVE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write Dimming Curve Exception");
@@ -891,8 +891,8 @@ namespace Model
                 TempData[i * 2 + 1] = (byte)(temp);
             }
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0100, (ushort)numberOfCurrent, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, CONF_LEVEL_CURRENT, numberOfCurrent, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write CC Output Current Exception");
@@ -908,8 +908,8 @@ namespace Model
             TempData[0] = (byte)(uartProtocolParameter.CVCCCVOutputVoltage >> 8); 
             TempData[1] = (byte)(uartProtocolParameter.CVCCCVOutputVoltage);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 310, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_CV_OUTPUT_VOLTAGE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write CV Output Voltage Exception");
@@ -927,8 +927,8 @@ namespace Model
             TempData[3] = (byte)(TempOutputRatio >> 8);
             TempData[4] = (byte)(TempOutputRatio);
 
-            byte[] PreparedData = PackApplicationPackage(0x10, 0x0112, 0x0001, TempData);
-            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, 500, ProtocolFrameAbstract.FrameType.UartCfgCmd, 3);
+            byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_LINEAR_OTP_VALUE, 0x0001, TempData);
+            ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
                 throw new CommunicationException("Write OTP Parameter Exception");
