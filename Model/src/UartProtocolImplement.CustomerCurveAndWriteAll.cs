@@ -33,7 +33,7 @@ namespace Model
                 Convert.ToUInt16(dataContent.Length / 2),
                 dataContent);
 
-            // Waits 500 for each reply and makes at most DEFAULT_RETRY_NUM rounds; a null result means
+            // Waits NORMAL_CMD_TIMEOUT for each reply and makes at most DEFAULT_RETRY_NUM rounds; a null result means
             // no usable reply came back.
             ReceivePackageInfo receivePackage = this.SendOrReceivePackage(
                 sendPacket,

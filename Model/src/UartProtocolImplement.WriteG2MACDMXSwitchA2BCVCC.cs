@@ -28,8 +28,8 @@ namespace Model
 
             // The register count is the payload length divided by two: 8 bytes give 4 registers.
             byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DIM_VOLTAGE, (ushort)(TempData.Length / 2), TempData);
-            // Each write waits 500 for the reply and passes 3 to SendOrReceivePackage. A null
-            // reply and a nonzero AckCode are both reported as the same CommunicationException.
+            // Each write waits NORMAL_CMD_TIMEOUT for the reply, with DEFAULT_RETRY_NUM retries. A
+            // null reply and a nonzero AckCode are both reported as the same CommunicationException.
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
             {
@@ -465,8 +465,8 @@ namespace Model
             // A label of more than 32 ASCII bytes does not fit the 33-byte buffer, and Array.Copy
             // throws ArgumentException before anything is sent.
             Array.Copy(TempByte, 0, TempData, 1, TempByte.Length);
-            // The register count 0x0010 is 16 registers, which covers the 32 label bytes at two
-            // bytes per register.
+            // The register count DMX_DEVICE_LABLE_NUMBER is 16 registers, which covers the 32 label
+            // bytes at two bytes per register.
             byte[] PreparedData = PackApplicationPackage(FUN_WRITE_CMD, SET_DMX_DEVICE_LABEL, DMX_DEVICE_LABLE_NUMBER, TempData);
             ReceivePackageInfo receivedResult = SendOrReceivePackage(PreparedData, NORMAL_CMD_TIMEOUT, ProtocolFrameAbstract.FrameType.UartCfgCmd, DEFAULT_RETRY_NUM);
             if (receivedResult == null || receivedResult.AckCode != (byte)0x00)
@@ -818,7 +818,7 @@ namespace Model
         }
 
         /// <summary>
-        /// Register 309 is decimal and only the low byte of the mode is sent.
+        /// Only the low byte of the mode is sent.
         /// </summary>
         public void WriteCVCCWorkMode(UartProtocolParameter uartProtocolParameter)
         {
@@ -900,7 +900,7 @@ namespace Model
         }
 
         /// <summary>
-        /// Register 310 is decimal; the voltage is sent big-endian.
+        /// The voltage is sent big-endian.
         /// </summary>
         public void WriteCVCCCVOutputVoltage(UartProtocolParameter uartProtocolParameter)
         {
