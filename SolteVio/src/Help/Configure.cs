@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Model;
 using System.IO;
 using System.Security.AccessControl;
+using System.Security.Principal;
 
 namespace SolteVio.Help
 {
@@ -60,13 +61,13 @@ namespace SolteVio.Help
 
         #region 配置文件
         /// <summary>
-        /// Grants the Everyone group full control of the file by reading, changing and writing back
+        /// Grants the current user full control of the file by reading, changing and writing back
         /// its ACL. It throws if the file is missing or the process cannot change its permissions.
         /// </summary>
         private void AddAccessRult(string filePath)
         {
             FileSecurity fileSecurity = File.GetAccessControl(filePath);
-            fileSecurity.AddAccessRule(new FileSystemAccessRule("Everyone", FileSystemRights.FullControl, AccessControlType.Allow));
+            fileSecurity.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().User, FileSystemRights.FullControl, AccessControlType.Allow));
             File.SetAccessControl(filePath, fileSecurity);
         }
         /// <summary>
@@ -3056,8 +3057,8 @@ namespace SolteVio.Help
 
         #region 打开配置文件
         /// <summary>
-        /// Opens a product file. Full-control access for "Everyone" is added to the file first. Any
-        /// failure there, such as a missing file or no right to change its ACL, is rethrown as an
+        /// Opens a product file. Full-control access for the current user is added to the file first.
+        /// Any failure there, such as a missing file or no right to change its ACL, is rethrown as an
         /// ArgumentException before loading is tried; a platform without file ACLs skips the step.
         /// </summary>
         private XmlDocument OpenXML(string filePath)
