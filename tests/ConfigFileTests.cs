@@ -50,12 +50,14 @@ namespace Tests
         public void AFileThatIsNotACfgXmlIsRefusedWithTheProgramsMessage()
         {
             Settings.Reset();
-            new Configure().GetPwmFormXml();
+            Configure configure = new Configure();
+            configure.GetPwmFormXml();
             string file = TempCfg();
             File.WriteAllText(file, "not a configuration file");
             try
             {
-                Assert.Throws<ArgumentException>(() => new Configure().GetConfigurationFromXml(file));
+                Assert.Throws<ArgumentException>(() => configure.GetConfigurationFromXml(file));
+                Assert.True(File.Exists(Settings.FilePath));
 
                 List<string> status = new List<string>();
                 Ui.Run(() =>

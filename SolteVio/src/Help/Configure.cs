@@ -3060,6 +3060,7 @@ namespace SolteVio.Help
         /// Opens a product file. Full-control access for the current user is added to the file first.
         /// Any failure there, such as a missing file or no right to change its ACL, is rethrown as an
         /// ArgumentException before loading is tried; a platform without file ACLs skips the step.
+        /// A file that will not load is rethrown as an ArgumentException too.
         /// </summary>
         private XmlDocument OpenXML(string filePath)
         {
@@ -3081,13 +3082,9 @@ namespace SolteVio.Help
              {
                    xmlDoc.Load(filePath);
              }
-             catch (Exception)
+             catch (Exception e)
              {
-                 if (System.IO.File.Exists(Path))
-                {
-                    System.IO.File.Delete(Path);
-                   }
-               xmlDoc.Load(Path);
+                throw new ArgumentException(e.Message);
             }  
             return xmlDoc;
         }
