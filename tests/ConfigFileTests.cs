@@ -75,6 +75,21 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ExportBeforeAnyReadIsReportedAsAnError()
+        {
+            string file = TempCfg();
+            List<string> status = new List<string>();
+            Ui.Run(() =>
+            {
+                VoltageDimmingPanel panel = new VoltageDimmingPanel(new UartProtocolImplement(new ProtocolFrameImplement(null)), (text, color) => status.Add(text), text => { }, (text, color, size, show) => { }, enabled => { });
+                panel.ExportParameter(file);
+                panel.Dispose();
+            });
+            Assert.Equal(new[] { "Export Parameter File Error" }, status);
+            Assert.False(File.Exists(file));
+        }
+
         /// <summary>What Read all fills: the series' stand-in read through a real UartProtocolImplement.</summary>
         private static UartProtocolParameter ReadAll(int series)
         {

@@ -130,10 +130,10 @@ namespace SolteVio.Help
         /// <param name="filePath">保存路径</param>
         public void CreateConfiurationXml(UartProtocolParameter uartProtocolParameter,string filePath)
         {
-            // Returning here means no file is created or overwritten at filePath.
+            // With nothing read there is nothing to write, and no file is created or overwritten.
             if (uartProtocolParameter == null)
             {
-                return;
+                throw new ArgumentNullException("uartProtocolParameter");
             }
             XmlDocument xmlDoc = new XmlDocument();
             XmlDeclaration xmldecl;
