@@ -59,14 +59,7 @@ namespace Tests
                 Assert.Throws<ArgumentException>(() => configure.GetConfigurationFromXml(file));
                 Assert.True(File.Exists(Settings.FilePath));
 
-                List<string> status = new List<string>();
-                Ui.Run(() =>
-                {
-                    VoltageDimmingPanel panel = new VoltageDimmingPanel(new UartProtocolImplement(new ProtocolFrameImplement(null)), (text, color) => status.Add(text), text => { }, (text, color, size, show) => { }, enabled => { });
-                    panel.LoadParameter(file);
-                    panel.Dispose();
-                });
-                Assert.Equal(new[] { "Load Parameter File Error" }, status);
+                Assert.Equal(new[] { "Load Parameter File Error" }, StatusesOf(panel => panel.LoadParameter(file)));
                 Assert.True(File.Exists(Settings.FilePath));
             }
             finally
@@ -79,15 +72,21 @@ namespace Tests
         public void ExportBeforeAnyReadIsReportedAsAnError()
         {
             string file = TempCfg();
+            Assert.Equal(new[] { "Export Parameter File Error" }, StatusesOf(panel => panel.ExportParameter(file)));
+            Assert.False(File.Exists(file));
+        }
+
+        /// <summary>The statuses that a panel with no device shows while it runs job.</summary>
+        private static List<string> StatusesOf(Action<VoltageDimmingPanel> job)
+        {
             List<string> status = new List<string>();
             Ui.Run(() =>
             {
                 VoltageDimmingPanel panel = new VoltageDimmingPanel(new UartProtocolImplement(new ProtocolFrameImplement(null)), (text, color) => status.Add(text), text => { }, (text, color, size, show) => { }, enabled => { });
-                panel.ExportParameter(file);
+                job(panel);
                 panel.Dispose();
             });
-            Assert.Equal(new[] { "Export Parameter File Error" }, status);
-            Assert.False(File.Exists(file));
+            return status;
         }
 
         /// <summary>What Read all fills: the series' stand-in read through a real UartProtocolImplement.</summary>
